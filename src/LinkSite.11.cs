@@ -1188,5 +1188,54 @@ namespace WebBrowser
 			// Holds either two or four requests, depending on whether the category set sosinYN.
 			return requestBox;
         }
+        /// <summary>
+        /// ｶﾜｲｲ女の子ﾗﾝｷﾝｸﾞ: mrank.tv with id=cawaiionnanoko, in the same shape as
+        /// getRequest_maticute (same category gate, fields, CF_AlertMail and read-back markers).
+        /// </summary>
+        private ArrayList getRequest_cawaiionnanoko()
+        {
+            ArrayList requestBox = new ArrayList();
+
+			Request request1 = new Request();
+			request1.setMETHOD("GET");
+			request1.setGET_URL("http://mrank.tv/u/rank.php?id=cawaiionnanoko");
+			requestBox.Add(request1);
+
+			Request request1_kako = new Request();
+			request1_kako.setMETHOD("GET");
+			request1_kako.setGET_URL("http://mrank.tv/u/regist.php?id=cawaiionnanoko");
+			requestBox.Add(request1_kako);
+
+			//カテゴリー確認
+			String cate = mySite.getCategory(mySiteNum);
+			if ("キャラ/アニメ".Equals(cate) || "アイドル/芸能人".Equals(cate) || "ロゴ/イラスト".Equals(cate)
+				|| "ディズニー".Equals(cate) || "歌詞/手書".Equals(cate) || "デコメ/素材".Equals(cate)
+				|| "オリジナル/手書き".Equals(cate) || "待ち受け画像".Equals(cate))
+			{
+				Request request2 = new Request();
+				request2.setMETHOD("POST");
+				request2.setPOST_TEXT_DATA("Pid=" + getConvertString(mySite.getSiteID(mySiteNum)) + "|" + 
+										"Title=" + getConvertString(mySite.getSiteName20(mySiteNum)) + "|" + 
+										"URL=" + getConvertString(mySite.getUrl(mySiteNum)) + "|" + 
+										"Comment=" + getConvertString(mySite.getSiteInfo50(mySiteNum)) + "|" + 
+										"Email=" + getConvertString(mySite.getMail(mySiteNum)) + "|" + 
+										"Password=" + getConvertString(mySite.getPassword(mySiteNum)));
+				request2.setPOST_SELECT_DATA("CF_AlertMail=0");
+				request2.setSITENAME("ｶﾜｲｲ女の子ﾗﾝｷﾝｸﾞ");
+				request2.setPOST_FOCUS("PostCode");
+				request2.setPOST_FORM_NUM("0");
+				request2.setPOST_SUBMIT_YESNO("1");
+				request2.setPOST_MSG("数字を入力して下さい");
+				requestBox.Add(request2);
+
+				Request request3 = new Request();
+				request3.setMETHOD("GETTEXT");
+				request3.setSITENAME("ｶﾜｲｲ女の子ﾗﾝｷﾝｸﾞ");
+				request3.setSTART_STRING("<textarea name=\"text\" rows=\"3\" cols=\"50\">");
+				request3.setEND_STRING("</textarea>");
+				requestBox.Add(request3);
+			}
+			return requestBox;
+        }
 	}
 }

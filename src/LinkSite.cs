@@ -9,6 +9,8 @@ namespace WebBrowser{
         private int SiteNumber;
         private int mySiteNum;
 
+        private static LinkSite site = new LinkSite();
+
         public static LinkSite GetInstance()
         {
             return site;
