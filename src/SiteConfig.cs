@@ -560,9 +560,10 @@ namespace WebBrowser {
             }
 
             // DirName is reused to hold the full plain-text path: "siteA" becomes
-            // "param\\siteA_config.ini". Load, Replace and FileCopy build the same name, with .enc
-            // appended for the encrypted file.
-            DirName = "param\\" + DirName + "_config.ini";
+            // ".\\param\\siteA_config.ini". Load, Replace and FileCopy build the same name, with .enc
+            // appended for the encrypted file. The leading ".\\" lets Mono (MONO_IOMAP) map the
+            // whole path, so File.Delete below finds the plain file there too.
+            DirName = ".\\param\\" + DirName + "_config.ini";
 
             // Formats each colour as # plus two uppercase hex digits per channel: R=255, G=128,
             // B=192 gives "#FF80C0". bgColor1 holds textColor, bgColor2 holds bgColor, and so on
@@ -578,6 +579,8 @@ namespace WebBrowser {
             // Overwrites any existing plain file (append is false) and writes in code page 932,
             // the same encoding Load and Replace read with.
             StreamWriter writer = new StreamWriter( DirName ,false ,Encoding.GetEncoding( 932 ) );
+            // Load splits lines at CR, so every line ends with CRLF on any platform.
+            writer.NewLine = "\r\n";
             // One key=value line per field. Load matches keys by exact, case-sensitive name, so
             // renaming a key here without changing Load makes that setting fall back to its
             // current or default value on the next Load.
@@ -1105,7 +1108,7 @@ namespace WebBrowser {
 		public void Replace( string DirName , string str1 , string str2 ){
 			// Works on the raw decrypted text of one site's file, not on this object's fields; the
 			// in-memory settings change only on a later Load.
-			if( File.Exists( "param\\" + DirName + "_config.ini.enc" ) ){
+			if( File.Exists( ".\\param\\" + DirName + "_config.ini.enc" ) ){
 				// Paths are relative to the current directory, like those in Save and FileCopy.
 				Encrypt.DecryptFile( "param\\" + DirName + "_config.ini.enc" ,"YOUR_CONFIG_PASSWORD");
                 StreamReader sr = new StreamReader("param\\" + DirName + "_config.ini", Encoding.GetEncoding(932));
@@ -1126,7 +1129,7 @@ namespace WebBrowser {
 
 				// Re-encrypts and deletes the plain copy, leaving the same end state as Save.
 				Encrypt.EncryptFile( "param\\" + DirName + "_config.ini" ,"YOUR_CONFIG_PASSWORD");
-				File.Delete( "param\\" + DirName + "_config.ini" );
+				File.Delete( ".\\param\\" + DirName + "_config.ini" );
 				return;
 			}
             // With no file to edit, the shared static instance is replaced by a fresh default
