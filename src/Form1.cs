@@ -44,6 +44,55 @@ namespace WebBrowser
             }
         }
 
+        // 新規
+        private void buttonNew_Click(object sender, EventArgs e)
+        {
+            FormSiteSetting dialog = new FormSiteSetting("");
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+            {
+                mySite.siteArrayList.Add(dialog.getSiteLine());
+                saveSite(mySite.siteArrayList.Count - 1);
+            }
+        }
+
+        // 編集
+        private void buttonEdit_Click(object sender, EventArgs e)
+        {
+            int index = comboBoxSite.SelectedIndex;
+            if (index < 0)
+            {
+                return;
+            }
+            FormSiteSetting dialog = new FormSiteSetting(mySite.siteArrayList[index].ToString());
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+            {
+                mySite.siteArrayList[index] = dialog.getSiteLine();
+                saveSite(index);
+            }
+        }
+
+        // 削除
+        private void buttonDelete_Click(object sender, EventArgs e)
+        {
+            int index = comboBoxSite.SelectedIndex;
+            if (index < 0)
+            {
+                return;
+            }
+            mySite.siteHashTable.Remove(mySite.getSiteID(index));
+            mySite.siteArrayList.RemoveAt(index);
+            mySite.Save();
+            setSiteComboBox(0);
+        }
+
+        // 追加・変更したサイトを保存してドロップダウンに反映する
+        private void saveSite(int index)
+        {
+            mySite.siteHashTable[mySite.getSiteID(index)] = mySite.getPassword(index);
+            mySite.Save();
+            setSiteComboBox(index);
+        }
+
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             // ウインドウの位置とサイズ
