@@ -342,7 +342,7 @@ namespace WebBrowser
 
         // CHECKTEXT: START_STRING があれば登録完了
         // GETTEXT: START_STRING から END_STRING までのテキスト（DELTE_STRING は取り除く）
-        internal static string getResultText(Request request, string source)
+        private static string getResultText(Request request, string source)
         {
             string head = "【" + request.getSITENAME() + "】";
             int start = source.IndexOf(request.getSTART_STRING());

@@ -42,58 +42,51 @@ namespace WebBrowser.Tests
             mySite.Save();
         }
 
-        private static void Tick(string names)
+        // 登録開始 with ｶﾞｰﾙｽﾞﾗﾝｷﾝｸﾞ ticked and one site with that memo; then what the user does.
+        private static void RunGirlsRanking(string memo, Action<Form1, Label> user)
         {
-            Config.GetInstance().IsInit = "false";
-            Config.GetInstance().linkSiteNames = names;
+            using (new WorkDir())
+            {
+                OneSite(memo);
+                Config.GetInstance().IsInit = "false";
+                Config.GetInstance().linkSiteNames = "ｶﾞｰﾙｽﾞﾗﾝｷﾝｸﾞ";
+                Ui.Run(() =>
+                {
+                    Form1 form = new Form1();
+                    form.Show();
+                    Ui.Find<Button>(form, "buttonStart").PerformClick();
+                    user(form, Ui.Find<Label>(form, "labelMsg"));
+                    form.Close();
+                });
+            }
         }
 
         [Fact]
         public void GirlsRankingLogsInWithTheMemoEntersTheSiteAndShowsTheTag()
         {
-            using (new WorkDir())
+            RunGirlsRanking("memo,gw=girl@example.jp/secret", (form, msg) =>
             {
-                OneSite("memo,gw=girl@example.jp/secret");
-                Tick("ｶﾞｰﾙｽﾞﾗﾝｷﾝｸﾞ");
-                Ui.Run(() =>
-                {
-                    Form1 form = new Form1();
-                    form.Show();
-                    Label msg = Ui.Find<Label>(form, "labelMsg");
-                    Ui.Find<Button>(form, "buttonStart").PerformClick();
-                    Assert.True(Ui.WaitFor(() => msg.Text == "登録ﾎﾞﾀﾝを押して下さい"), msg.Text);
-                    Ui.Find<Button>(form, "func_doregist").PerformClick();
-                    Assert.True(Ui.WaitFor(() => msg.Text == "登録が終了しました"), msg.Text);
-                    Assert.Matches("^【ｶﾞｰﾙｽﾞﾗﾝｷﾝｸﾞ】\r\n<a href=\"http://gw.tv/rank/girls/in.php\\?id=[0-9]+&key=nanako\">ｶﾞｰﾙｽﾞﾗﾝｷﾝｸﾞ</a>\r\n$",
-                        Ui.Find<TextBox>(form, "textBoxResult").Text);
-                    form.Close();
-                });
-            }
+                Assert.True(Ui.WaitFor(() => msg.Text == "登録ﾎﾞﾀﾝを押して下さい"), msg.Text);
+                Ui.Find<Button>(form, "func_doregist").PerformClick();
+                Assert.True(Ui.WaitFor(() => msg.Text == "登録が終了しました"), msg.Text);
+                Assert.Matches("^【ｶﾞｰﾙｽﾞﾗﾝｷﾝｸﾞ】\r\n<a href=\"http://gw.tv/rank/girls/in.php\\?id=[0-9]+&key=nanako\">ｶﾞｰﾙｽﾞﾗﾝｷﾝｸﾞ</a>\r\n$",
+                    Ui.Find<TextBox>(form, "textBoxResult").Text);
+            });
         }
 
         [Fact]
         public void WithoutALoginInTheMemoAMessageWindowShowsAndTheRunGoesOnWhenItCloses()
         {
-            using (new WorkDir())
+            RunGirlsRanking("", (form, msg) =>
             {
-                OneSite("");
-                Tick("ｶﾞｰﾙｽﾞﾗﾝｷﾝｸﾞ");
-                Ui.Run(() =>
-                {
-                    Form1 form = new Form1();
-                    form.Show();
-                    Label msg = Ui.Find<Label>(form, "labelMsg");
-                    Ui.Find<Button>(form, "buttonStart").PerformClick();
-                    Form window = null;
-                    Assert.True(Ui.WaitFor(() => (window = Application.OpenForms["formMessage"]) != null));
-                    Assert.Contains("gw=ID/ﾊﾟｽﾜｰﾄﾞ", window.Controls[0].Text);
-                    Assert.Equal(new System.Drawing.Size(590, 125), window.ClientSize);
-                    Assert.NotEqual("登録が終了しました", msg.Text);
-                    window.Close();
-                    Assert.True(Ui.WaitFor(() => msg.Text == "登録が終了しました"), msg.Text);
-                    form.Close();
-                });
-            }
+                Form window = null;
+                Assert.True(Ui.WaitFor(() => (window = Application.OpenForms["formMessage"]) != null));
+                Assert.Contains("gw=ID/ﾊﾟｽﾜｰﾄﾞ", window.Controls[0].Text);
+                Assert.Equal(new System.Drawing.Size(590, 125), window.ClientSize);
+                Assert.NotEqual("登録が終了しました", msg.Text);
+                window.Close();
+                Assert.True(Ui.WaitFor(() => msg.Text == "登録が終了しました"), msg.Text);
+            });
         }
 
         private static Request Step(string method, string url = "")

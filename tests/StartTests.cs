@@ -58,6 +58,19 @@ namespace WebBrowser.Tests
         }
 
         [Fact]
+        public void TheDirectoryListHasSixMoreNamesWithMaitanTxt()
+        {
+            using (new WorkDir())
+            {
+                Assert.Equal(56, LinkSite.GetInstance().getLinkSiteName().Length);
+                File.WriteAllText("maitan.txt", "");
+                string[] names = LinkSite.GetInstance().getLinkSiteName();
+                Assert.Equal(62, names.Length);
+                Assert.Equal("ﾃﾞｺﾒＮｏ①", names[61]);
+            }
+        }
+
+        [Fact]
         public void ClosingTheMainWindowSavesPlaceAndTicksThatTheNextStartReads()
         {
             using (new WorkDir())
