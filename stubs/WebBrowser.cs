@@ -602,7 +602,8 @@ namespace System.Windows.Forms
             ArrayList list = new ArrayList();
             foreach (HtmlElement element in elements)
             {
-                if (element.GetAttribute("name") == name)
+                // an element without a name is not found by the empty name
+                if (name.Length > 0 && element.GetAttribute("name") == name)
                 {
                     list.Add(element);
                 }
