@@ -255,6 +255,7 @@ namespace System.Windows.Forms
             Label label = new Label();
             label.AutoSize = true;
             label.MaximumSize = new Size(Math.Max(200, page.ClientSize.Width - 30), 0);
+            label.UseMnemonic = false;
             label.Text = value;
             page.Controls.Add(label);
         }
