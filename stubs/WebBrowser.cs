@@ -542,6 +542,7 @@ namespace System.Windows.Forms
             {
                 Button button = new Button();
                 button.AutoSize = true;
+                button.UseMnemonic = false;
                 button.Text = GetAttribute("value").Length > 0 ? GetAttribute("value") : (node.Name == "button" ? node.InnerText.Trim() : "送信");
                 button.Click += delegate { InvokeMember("click"); };
                 control = button;
