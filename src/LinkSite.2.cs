@@ -876,11 +876,11 @@ namespace WebBrowser
 
                 string DAT3 = "mlchk=0";
 
-                // This request carries text data and checkbox data. The setter for select data is
-                // not called on it.
+                // This request carries text data, the category as select data and checkbox data.
                 Request req3 = new Request();
                 req3.setMETHOD("POST");
                 req3.setPOST_TEXT_DATA(DAT1);
+                req3.setPOST_SELECT_DATA(DAT2);
                 // Sends mlchk=0 as checkbox data, as the gagagal builder does.
                 req3.setPOST_CHECK_DATA(DAT3);
                 req3.setSITENAME("最強無料ｷﾗﾗﾒ凸");

@@ -866,6 +866,7 @@ namespace WebBrowser
 				// The text pairs use the 10-length site name and the 30-length site info. The full
 				// password is sent under both pass and pass2.
 				NEW_TOUROKU_INFO_POST_SUBMIT.setPOST_TEXT_DATA(POST_DATA);
+				NEW_TOUROKU_INFO_POST_SUBMIT.setPOST_SELECT_DATA(POST_DATA2);
 				NEW_TOUROKU_INFO_POST_SUBMIT.setSITENAME("恋叶☆姫ﾘﾎﾞﾝﾗﾝｷﾝｸﾞ");
 				// Focus goes to the password confirmation field.
 				NEW_TOUROKU_INFO_POST_SUBMIT.setPOST_FOCUS("pass2");

@@ -89,6 +89,27 @@ namespace WebBrowser.Tests
             });
         }
 
+        [Fact]
+        public void ThePostStepSendsTheSiteCategoryAsSelectData()
+        {
+            using (new WorkDir())
+            {
+                OneSite("");
+                foreach (string[] directory in new string[][] { new string[] { "最強無料ｷﾗﾗﾒ凸", "CATE=310490" }, new string[] { "恋叶☆姫ﾘﾎﾞﾝﾗﾝｷﾝｸﾞ", "CATE=79363" } })
+                {
+                    Request post = null;
+                    foreach (Request step in LinkSite.GetInstance().getLinkRequestArrayList(directory[0], 0))
+                    {
+                        if (post == null && step.getMETHOD() == "POST")
+                        {
+                            post = step;
+                        }
+                    }
+                    Assert.Equal(directory[1], post.getPOST_SELECT_DATA());
+                }
+            }
+        }
+
         private static Request Step(string method, string url = "")
         {
             Request request = new Request();
