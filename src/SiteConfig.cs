@@ -1015,39 +1015,39 @@ namespace WebBrowser {
                 }else if (str[0].Equals("UseCategoryPage")) {
                     UseCategoryPage = GetValue(str);
                 }else if (str[0].Equals("htaccess")) {
-                    htaccess =  str[1];
+                    htaccess =  GetValue(str);
                 }else if (str[0].Equals("google_htmlfile")) {
                     google_htmlfile = GetValue(str);
                 }else if (str[0].Equals("google_sitemap")) {
                     google_sitemap = GetValue(str);
                 }else if (str[0].Equals("image1")) {
-                    image1 = str[1];
+                    image1 = GetValue(str);
                 }else if (str[0].Equals("image2")) {
-                    image2 = str[1];
+                    image2 = GetValue(str);
                 }else if (str[0].Equals("image3")) {
-                    image3 = str[1];
+                    image3 = GetValue(str);
                 }else if (str[0].Equals("image4")) {
-                    image4 = str[1];
+                    image4 = GetValue(str);
                 }else if (str[0].Equals("image5")) {
-                    image5 = str[1];
+                    image5 = GetValue(str);
                 }else if (str[0].Equals("image6")) {
-                    image6 = str[1];
+                    image6 = GetValue(str);
                 }else if (str[0].Equals("image7")) {
-                    image7 = str[1];
+                    image7 = GetValue(str);
                 }else if (str[0].Equals("image8")) {
-                    image8 = str[1];
+                    image8 = GetValue(str);
                 }else if (str[0].Equals("image9")) {
-                    image9 = str[1];
+                    image9 = GetValue(str);
                 }else if (str[0].Equals("image10")) {
-                    image10 = str[1];
+                    image10 = GetValue(str);
                 }else if (str[0].Equals("category_next_string")) {
-                    category_next_string =str[1];
+                    category_next_string =GetValue(str);
                 }else if (str[0].Equals("category_prev_string")) {
-                    category_prev_string=  str[1];
+                    category_prev_string=  GetValue(str);
                 }else if (str[0].Equals("categoryPageNum")) {
-                    categoryPageNum=str[1];
+                    categoryPageNum=GetValue(str);
                 }else if (str[0].Equals("IsCategorySame_string")) {
-                    IsCategorySame_string= str[1];
+                    IsCategorySame_string= GetValue(str);
                 }
 			}
 			// Removes the decrypted plain file so the decrypted copy does not remain once loading
@@ -1163,7 +1163,7 @@ namespace WebBrowser {
 				"devID" ,
 				"ImageMode" ,
 				"aImageMode" ,
-				"IsCommet" ,
+				"IsComment" ,
 				"Carrier" ,
 				"accessID" ,
 				"assoID" ,

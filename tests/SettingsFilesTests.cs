@@ -47,6 +47,7 @@ namespace WebBrowser.Tests
                 site.fontSize = 15;
                 site.hiBgColor = ColorTranslator.FromHtml("#102030");
                 site.htmlTemp_top = "<html>\r\n<%タイトル%>\r\n";
+                site.image1 = "http://example.jp/a.php?w=1&h=2";
                 site.Save("siteA");
                 Assert.True(File.Exists(Path.Combine(dir.Path, "param", "siteA_config.ini.enc")));
                 Assert.Equal("", PlainFiles(dir.Path));
@@ -55,12 +56,14 @@ namespace WebBrowser.Tests
                 site.fontSize = 0;
                 site.hiBgColor = Color.Empty;
                 site.htmlTemp_top = "";
+                site.image1 = "";
                 site.Load(dir.Path + "\\", "siteA");
                 Assert.Same(site, SiteConfig.GetInstance());
                 Assert.Equal("ﾀｲﾄﾙ=1", site.title);
                 Assert.Equal(15, site.fontSize);
                 Assert.Equal("#102030", ColorTranslator.ToHtml(site.hiBgColor));
                 Assert.Equal("<html>%%RN%%<%タイトル%>%%RN%%", site.htmlTemp_top);
+                Assert.Equal("http://example.jp/a.php?w=1&h=2", site.image1);
                 Assert.Equal("", PlainFiles(dir.Path));
             }
         }
