@@ -681,7 +681,7 @@ namespace WebBrowser
             }
             else if ("着うた/着メロ".Equals(tmpKD))
             {
-                tmpKD2 = "179616";
+                tmpKD2 = "234544";
                 OK = true;
             }
             else if ("占い".Equals(tmpKD))

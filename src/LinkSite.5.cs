@@ -712,7 +712,7 @@ namespace WebBrowser
 			else if (category.Equals("美容/健康")) { cgi_url = "女性のページ"; }
 			else if (category.Equals("ショッピング")) { cgi_url = "通信販売"; }
 			else if (category.Equals("掲示板/ブログ")) { cgi_url = "掲示板・ﾁｬｯﾄ"; }
-			else if (category.Equals("ランキング/リンク集")) { cgi_url = "検索・リンク集0"; }
+			else if (category.Equals("ランキング/リンク集")) { cgi_url = "検索・リンク集"; }
 			else { cgi_url = "その他"; }
 
 			string selecter="genre="+cgi_url;

@@ -503,8 +503,8 @@ namespace WebBrowser
 			bool flag = false;
 			string Right = mySite.getCategory(mySiteNum);
 			string left = "";
-			// ゲーム, 金融 and ショッピング share page 17. 歌詞/手書, デコメ/素材, オリジナル/手書き and 待ち受け画像 share page 03,
-			// and キャラ/アニメ and ディズニー get pages of their own.
+			// ゲーム, 金融, ショッピング and any other label share page 17. 歌詞/手書, デコメ/素材, オリジナル/手書き and
+			// 待ち受け画像 share page 03, and キャラ/アニメ and ディズニー get pages of their own.
 			if (Operators.CompareString("キャラ/アニメ", Right, false) == 0)
 			{
 				left = "http://rank-king.com/rank/07/html/regist.html";
@@ -587,7 +587,7 @@ namespace WebBrowser
 			}
 			else
 			{
-				left = "http://web3.on.arena.ne.jp/cgi-bin/99/hello.cgi";
+				left = "http://rank-king.com/rank/17/html/regist.html";
 				flag = true;
 			}
 			// flag is set on every path, including the final else, so the entry page GET, POST and
