@@ -242,7 +242,8 @@ namespace WebBrowser
 				// 改行ですべての行を取得
 				foreach(string strLine in historyAll.Split('\r'))
 				{
-					string str1 = strLine.Trim();
+					// 空の項目のタブを消さないよう、空白だけを取る
+					string str1 = strLine.Trim(' ');
 	
 					// \tで文字列をキー、値に分離する
 					string[] tokens = str1.Split('\t');

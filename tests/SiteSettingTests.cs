@@ -69,6 +69,14 @@ namespace WebBrowser.Tests
                     mySite.getSiteInfo30(0), mySite.getSiteInfo50(0), mySite.getHtmlColor(0), mySite.getName(0), mySite.getEtc(0) };
                 Assert.Equal(values, got);
                 Assert.Equal("pass1", mySite.siteHashTable["nanako"]);
+
+                // a site whose first and last two fields are empty comes back whole
+                values[0] = values[12] = values[13] = "";
+                mySite.siteArrayList[0] = string.Join("\t", values);
+                mySite.Save();
+                mySite.siteArrayList.Clear();
+                mySite.Load();
+                Assert.Equal(new object[] { string.Join("\t", values) }, mySite.siteArrayList.ToArray());
             }
         }
     }
