@@ -28,12 +28,6 @@ namespace WebBrowser
             // two steps when the genre is not accepted and four when it is, never any other count.
             ArrayList requestList = new ArrayList();
 
-            DateTime now = DateTime.Now;
-            // Joins the year with the getXX results for month, day, hour, minute and second, with
-            // no separator between the parts.
-            String nowTime = "" + now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + ""
-                    + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
-
 
             // -------------------------------------------------
             // サイトを巡回するアクセス
@@ -186,11 +180,6 @@ namespace WebBrowser
             // Same two-or-four step list as the method above, but here every genre is accepted, so
             // four steps are always returned.
             ArrayList requestList = new ArrayList();
-
-            DateTime now = DateTime.Now;
-            // Builds the same separator-free timestamp string as in getRequest_ilovedecotegaki.
-            String nowTime = "" + now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + ""
-                    + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
 
 
             // -------------------------------------------------
@@ -391,10 +380,6 @@ namespace WebBrowser
             // Built like getRequest_ilovedecotegaki, with one extra select pair on the POST.
             ArrayList requestList = new ArrayList();
 
-            DateTime now = DateTime.Now;
-            String nowTime = "" + now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + ""
-                    + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
-
 
             // -------------------------------------------------
             // サイトを巡回するアクセス
@@ -529,10 +514,6 @@ namespace WebBrowser
             // Same steps as getRequest_kawadecome, aimed at a different id on the same host.
             ArrayList requestList = new ArrayList();
 
-            DateTime now = DateTime.Now;
-            String nowTime = "" + now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + ""
-                    + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
-
 
             // -------------------------------------------------
             // サイトを巡回するアクセス
@@ -662,10 +643,6 @@ namespace WebBrowser
             // Registers on a target whose entry page is shared with moni45 and mati, selecting a
             // category code by genre.
             ArrayList requestList = new ArrayList();
-
-            DateTime now = DateTime.Now;
-            String nowTime = "" + now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + ""
-                        + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
 
 
             // -------------------------------------------------
@@ -846,10 +823,6 @@ namespace WebBrowser
             // with a different set of accepted genres.
             ArrayList requestList = new ArrayList();
 
-            DateTime now = DateTime.Now;
-            String nowTime = "" + now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + ""
-                        + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
-
 
             // -------------------------------------------------
             // サイトを巡回するアクセス
@@ -1029,10 +1002,6 @@ namespace WebBrowser
             // Third target on the shared entry page, with its own genre codes and accepted genres.
             ArrayList requestList = new ArrayList();
 
-            DateTime now = DateTime.Now;
-            String nowTime = "" + now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + ""
-                        + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
-
 
             // -------------------------------------------------
             // サイトを巡回するアクセス
@@ -1208,10 +1177,6 @@ namespace WebBrowser
             // A PostCode target on the same host as kawadecome and murixyoudecome that also sends
             // a genre code.
             ArrayList requestList = new ArrayList();
-
-            DateTime now = DateTime.Now;
-            String nowTime = "" + now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + ""
-                        + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
 
 
             // -------------------------------------------------

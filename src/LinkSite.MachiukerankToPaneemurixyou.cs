@@ -24,7 +24,6 @@ namespace WebBrowser
             // page GET, the POST and the GETTEXT. Every branch of the chain below sets kakunin, so
             // this method always returns exactly these five entries.
             ArrayList requestList = new ArrayList();
-            System.DateTime dateTime = System.DateTime.Now;
 
             Request request_Get_http_www;
 
@@ -283,8 +282,6 @@ namespace WebBrowser
             // category's register page, the POST and the GETTEXT. The last three are added only
             // when the category is supported.
             ArrayList requestList = new ArrayList();
-
-            System.DateTime dateTime = System.DateTime.Now;
 
             Request request_Get_top1;
 

@@ -24,8 +24,6 @@ namespace WebBrowser
         {
             ArrayList requestBox = new ArrayList();
 
-            DateTime dateTime = System.DateTime.Now;
-
 			// The ranking page is visited before the entry page, and both go in ahead of any post,
 			// so the list always starts with these two visits whatever the category.
 			Request request1 = new Request();
@@ -160,8 +158,6 @@ namespace WebBrowser
         {
             ArrayList requestBox = new ArrayList();
 
-            DateTime dateTime = System.DateTime.Now;
-
 			Request request1 = new Request();
 			request1.setMETHOD("GET");
 			request1.setGET_URL("http://mrank.tv/u/rank.php?id=lovedecox");
@@ -283,8 +279,6 @@ namespace WebBrowser
         {
             ArrayList requestBox = new ArrayList();
 
-            DateTime dateTime = System.DateTime.Now;
-
 			Request request1 = new Request();
 			request1.setMETHOD("GET");
 			request1.setGET_URL("http://mega-r.com/u/rank.php?id=kawaii");
@@ -405,8 +399,6 @@ namespace WebBrowser
         {
             ArrayList requestBox = new ArrayList();
 
-            DateTime dateTime = System.DateTime.Now;
-
 			Request request1 = new Request();
 			request1.setMETHOD("GET");
 			request1.setGET_URL("http://mega-r.com/u/rank.php?id=88888");
@@ -522,8 +514,6 @@ namespace WebBrowser
         private ArrayList getRequest_dkawa()
         {
             ArrayList requestBox = new ArrayList();
-
-            DateTime dateTime = System.DateTime.Now;
 
 			Request request1 = new Request();
 			request1.setMETHOD("GET");
@@ -643,8 +633,6 @@ namespace WebBrowser
         {
             ArrayList requestBox = new ArrayList();
 
-            DateTime dateTime = System.DateTime.Now;
-
 			Request request1 = new Request();
 			request1.setMETHOD("GET");
 			request1.setGET_URL("http://ezrk.jp/pinky");
@@ -763,8 +751,6 @@ namespace WebBrowser
         {
             ArrayList requestBox = new ArrayList();
 
-            DateTime dateTime = System.DateTime.Now;
-
 			Request request1 = new Request();
 			request1.setMETHOD("GET");
 			request1.setGET_URL("http://ezrg.jp/decomail");
@@ -878,8 +864,6 @@ namespace WebBrowser
         private ArrayList getRequest_fomaking()
         {
             ArrayList requestBox = new ArrayList();
-
-            DateTime dateTime = System.DateTime.Now;
 
 			Request request1 = new Request();
 			request1.setMETHOD("GET");
@@ -1037,8 +1021,6 @@ namespace WebBrowser
         private ArrayList getRequest_kirakira()
         {
             ArrayList requestBox = new ArrayList();
-
-            DateTime dateTime = System.DateTime.Now;
 
 			Request request1 = new Request();
 			request1.setMETHOD("GET");

@@ -26,8 +26,6 @@ namespace WebBrowser
 		private ArrayList getRequest_putirank()
 		{
 			ArrayList arrayList = new ArrayList();
-			DateTime now = DateTime.Now;
-            string Left = now.Year + ""+ getXX(now.Month) + "" + getXX(now.Day) + "" + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
 			// The two fixed pages are appended first, so they always come before the category page
 			// in the list.
 			Request request = new Request();
@@ -38,108 +36,108 @@ namespace WebBrowser
 			request2.setMETHOD("GET");
 			request2.setGET_URL("http://web.on.arena.ne.jp/reception/regist_p.html");
 			arrayList.Add(request2);
-			bool flag = false;
+			bool siteCheck = false;
 			// The category text decides which entry script is opened. All later fields come from
 			// the same mySiteNum entry.
-			string Right = mySite.getCategory(mySiteNum);
-			string left = "";
+			string category = mySite.getCategory(mySiteNum);
+			string categoryUrl = "";
 			// Operators.CompareString with false does a binary comparison and returns 0 only on an
 			// exact match, so a label that differs in full-width or half-width characters, slashes
 			// or spacing falls through to the final else.
-			if (Operators.CompareString("キャラ/アニメ", Right, false) == 0)
+			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
 			{
-				left = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("アイドル/芸能人", Right, false) == 0)
+			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
 			{
-				left = "http://web2.on.arena.ne.jp/cgi-bin/07/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web2.on.arena.ne.jp/cgi-bin/07/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", Right, false) == 0)
+			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
 			{
-				left = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ディズニー", Right, false) == 0)
+			else if (Operators.CompareString("ディズニー", category, false) == 0)
 			{
-				left = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("歌詞/手書", Right, false) == 0)
+			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
 			{
-				left = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("デコメ/素材", Right, false) == 0)
+			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
 			{
-				left = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("オリジナル/手書き", Right, false) == 0)
+			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
 			{
-				left = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("待ち受け画像", Right, false) == 0)
+			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
 			{
-				left = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("着うた/着メロ", Right, false) == 0)
+			else if (Operators.CompareString("着うた/着メロ", category, false) == 0)
 			{
 				// Only a few labels get their own script; the eight labels above it share one
 				// script, and 金融 shares the fallback's script.
-				left = "http://web.on.arena.ne.jp/cgi-bin/02/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/02/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("占い", Right, false) == 0)
+			else if (Operators.CompareString("占い", category, false) == 0)
 			{
-				left = "http://web.on.arena.ne.jp/cgi-bin/03/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/03/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ゲーム", Right, false) == 0)
+			else if (Operators.CompareString("ゲーム", category, false) == 0)
 			{
-				left = "http://web3.on.arena.ne.jp/cgi-bin/11/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web3.on.arena.ne.jp/cgi-bin/11/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("金融", Right, false) == 0)
+			else if (Operators.CompareString("金融", category, false) == 0)
 			{
-				left = "http://web3.on.arena.ne.jp/cgi-bin/99/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web3.on.arena.ne.jp/cgi-bin/99/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("美容/健康", Right, false) == 0)
+			else if (Operators.CompareString("美容/健康", category, false) == 0)
 			{
-				left = "http://web3.on.arena.ne.jp/cgi-bin/09/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web3.on.arena.ne.jp/cgi-bin/09/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ショッピング", Right, false) == 0)
+			else if (Operators.CompareString("ショッピング", category, false) == 0)
 			{
-				left = "http://web2.on.arena.ne.jp/cgi-bin/08/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web2.on.arena.ne.jp/cgi-bin/08/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("掲示板/ブログ", Right, false) == 0)
+			else if (Operators.CompareString("掲示板/ブログ", category, false) == 0)
 			{
-				left = "http://web2.on.arena.ne.jp/cgi-bin/05/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web2.on.arena.ne.jp/cgi-bin/05/hello.cgi";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ランキング/リンク集", Right, false) == 0)
+			else if (Operators.CompareString("ランキング/リンク集", category, false) == 0)
 			{
-				left = "http://web3.on.arena.ne.jp/cgi-bin/13/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web3.on.arena.ne.jp/cgi-bin/13/hello.cgi";
+				siteCheck = true;
 			}
 			else
 			{
-				// Every branch, this fallback included, sets flag to true, so the registration
+				// Every branch, this fallback included, sets siteCheck to true, so the registration
 				// steps below are appended for any category.
-				left = "http://web3.on.arena.ne.jp/cgi-bin/99/hello.cgi";
-				flag = true;
+				categoryUrl = "http://web3.on.arena.ne.jp/cgi-bin/99/hello.cgi";
+				siteCheck = true;
 			}
-			if (flag)
+			if (siteCheck)
 			{
 				Request request3 = new Request();
 				request3.setMETHOD("GET");
-				request3.setGET_URL(left);
+				request3.setGET_URL(categoryUrl);
 				arrayList.Add(request3);
 				// The description is converted first and then cut, so the 16-character limit
 				// applies to the converted text. A converted string of 20 characters keeps its
@@ -193,8 +191,6 @@ namespace WebBrowser
 		private ArrayList getRequest_pakezou()
 		{
 			ArrayList arrayList = new ArrayList();
-			DateTime now = DateTime.Now;
-            string Left = now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + "" + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
 			Request request = new Request();
 			request.setMETHOD("GET");
 			request.setGET_URL("http://pakezo.com/i/index.shtml");
@@ -203,103 +199,103 @@ namespace WebBrowser
 			request2.setMETHOD("GET");
 			request2.setGET_URL("http://pakezo.com/i/touroku.shtml");
 			arrayList.Add(request2);
-			bool flag = false;
-			string Right = mySite.getCategory(mySiteNum);
-			string left = "";
+			bool siteCheck = false;
+			string category = mySite.getCategory(mySiteNum);
+			string categoryUrl = "";
 			// Each label maps to a numbered registration page, and several labels share one page.
 			// The four labels from 歌詞/手書 to 待ち受け画像 all use 02, and the fallback uses 13 like 金融,
 			// 美容/健康 and ショッピング.
-			if (Operators.CompareString("キャラ/アニメ", Right, false) == 0)
+			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/10/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/10/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("アイドル/芸能人", Right, false) == 0)
+			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/00/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/00/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", Right, false) == 0)
+			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/02/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/02/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ディズニー", Right, false) == 0)
+			else if (Operators.CompareString("ディズニー", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/00/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/00/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("歌詞/手書", Right, false) == 0)
+			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/02/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/02/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("デコメ/素材", Right, false) == 0)
+			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/02/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/02/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("オリジナル/手書き", Right, false) == 0)
+			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/02/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/02/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("待ち受け画像", Right, false) == 0)
+			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/02/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/02/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("着うた/着メロ", Right, false) == 0)
+			else if (Operators.CompareString("着うた/着メロ", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/01/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/01/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("占い", Right, false) == 0)
+			else if (Operators.CompareString("占い", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/05/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/05/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ゲーム", Right, false) == 0)
+			else if (Operators.CompareString("ゲーム", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/07/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/07/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("金融", Right, false) == 0)
+			else if (Operators.CompareString("金融", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/13/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/13/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("美容/健康", Right, false) == 0)
+			else if (Operators.CompareString("美容/健康", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/13/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/13/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ショッピング", Right, false) == 0)
+			else if (Operators.CompareString("ショッピング", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/13/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/13/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("掲示板/ブログ", Right, false) == 0)
+			else if (Operators.CompareString("掲示板/ブログ", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/03/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/03/html/regist.shtml";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ランキング/リンク集", Right, false) == 0)
+			else if (Operators.CompareString("ランキング/リンク集", category, false) == 0)
 			{
-				left = "http://pakezo.com/i/11/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/11/html/regist.shtml";
+				siteCheck = true;
 			}
 			else
 			{
-				left = "http://pakezo.com/i/13/html/regist.shtml";
-				flag = true;
+				categoryUrl = "http://pakezo.com/i/13/html/regist.shtml";
+				siteCheck = true;
 			}
-			// flag is true for every category here, so the list always holds five requests.
-			if (flag)
+			// siteCheck is true for every category here, so the list always holds five requests.
+			if (siteCheck)
 			{
 				Request request3 = new Request();
 				request3.setMETHOD("GET");
-				request3.setGET_URL(left);
+				request3.setGET_URL(categoryUrl);
 				arrayList.Add(request3);
 				// Unlike the first builder, the converted description is sent at full length with
 				// no truncation.
@@ -337,8 +333,6 @@ namespace WebBrowser
 		private ArrayList getRequest_SITERANKING()
 		{
 			ArrayList arrayList = new ArrayList();
-			DateTime now = DateTime.Now;
-            string Left = now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + "" + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
 			Request request = new Request();
 			request.setMETHOD("GET");
 			request.setGET_URL("http://kasuyo.net/k/");
@@ -351,98 +345,98 @@ namespace WebBrowser
 			request3.setMETHOD("GET");
 			request3.setGET_URL("http://kasuyo.net/rx/t/step2.php");
 			arrayList.Add(request3);
-			bool flag = false;
-			string Right = mySite.getCategory(mySiteNum);
+			bool siteCheck = false;
+			string category = mySite.getCategory(mySiteNum);
 			// text holds a whole name=value pair, for example category=5, and is handed to
 			// POST_CHECK_DATA unchanged. The values 0, 2, 3, 4 and 5 occur, and the fallback is 5.
 			string text = "";
-			if (Operators.CompareString("キャラ/アニメ", Right, false) == 0)
+			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
 			{
 				text = "category=5";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("アイドル/芸能人", Right, false) == 0)
+			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
 			{
 				text = "category=5";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", Right, false) == 0)
+			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
 			{
 				text = "category=0";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ディズニー", Right, false) == 0)
+			else if (Operators.CompareString("ディズニー", category, false) == 0)
 			{
 				text = "category=5";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("歌詞/手書", Right, false) == 0)
+			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
 			{
 				text = "category=0";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("デコメ/素材", Right, false) == 0)
+			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
 			{
 				text = "category=0";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("オリジナル/手書き", Right, false) == 0)
+			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
 			{
 				text = "category=0";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("待ち受け画像", Right, false) == 0)
+			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
 			{
 				text = "category=0";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("着うた/着メロ", Right, false) == 0)
+			else if (Operators.CompareString("着うた/着メロ", category, false) == 0)
 			{
 				text = "category=3";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("占い", Right, false) == 0)
+			else if (Operators.CompareString("占い", category, false) == 0)
 			{
 				text = "category=4";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ゲーム", Right, false) == 0)
+			else if (Operators.CompareString("ゲーム", category, false) == 0)
 			{
 				text = "category=4";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("金融", Right, false) == 0)
+			else if (Operators.CompareString("金融", category, false) == 0)
 			{
 				text = "category=5";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("美容/健康", Right, false) == 0)
+			else if (Operators.CompareString("美容/健康", category, false) == 0)
 			{
 				text = "category=5";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ショッピング", Right, false) == 0)
+			else if (Operators.CompareString("ショッピング", category, false) == 0)
 			{
 				text = "category=5";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("掲示板/ブログ", Right, false) == 0)
+			else if (Operators.CompareString("掲示板/ブログ", category, false) == 0)
 			{
 				text = "category=2";
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ランキング/リンク集", Right, false) == 0)
+			else if (Operators.CompareString("ランキング/リンク集", category, false) == 0)
 			{
 				text = "category=5";
-				flag = true;
+				siteCheck = true;
 			}
 			else
 			{
 				text = "category=5";
-				flag = true;
+				siteCheck = true;
 			}
-			// Every branch sets flag, so this block always runs.
-			if (flag)
+			// Every branch sets siteCheck, so this block always runs.
+			if (siteCheck)
 			{
 				// The site ID is converted and then cut to 8 characters. A converted ID of 10
 				// characters keeps its first 8, while one of 6 is sent as is.
@@ -490,8 +484,6 @@ namespace WebBrowser
 		private ArrayList getRequest_aaarank()
 		{
 			ArrayList arrayList = new ArrayList();
-			DateTime now = DateTime.Now;
-            string Left = now.Year + ""  + getXX(now.Month) + ""  + getXX(now.Day) + ""  + getXX(now.Hour) + ""  + getXX(now.Minute) + ""  + getXX(now.Second) + "";
 			Request request = new Request();
 			request.setMETHOD("GET");
 			request.setGET_URL("http://rank-king.com/rank/index.html");
@@ -500,103 +492,103 @@ namespace WebBrowser
 			request2.setMETHOD("GET");
 			request2.setGET_URL("http://rank-king.com/rank/touroku.htm");
 			arrayList.Add(request2);
-			bool flag = false;
-			string Right = mySite.getCategory(mySiteNum);
-			string left = "";
+			bool siteCheck = false;
+			string category = mySite.getCategory(mySiteNum);
+			string categoryUrl = "";
 			// ゲーム, 金融, ショッピング and any other label share page 17. 歌詞/手書, デコメ/素材, オリジナル/手書き and
 			// 待ち受け画像 share page 03, and キャラ/アニメ and ディズニー get pages of their own.
-			if (Operators.CompareString("キャラ/アニメ", Right, false) == 0)
+			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/07/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/07/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("アイドル/芸能人", Right, false) == 0)
+			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/06/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/06/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", Right, false) == 0)
+			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/12/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/12/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ディズニー", Right, false) == 0)
+			else if (Operators.CompareString("ディズニー", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/15/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/15/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("歌詞/手書", Right, false) == 0)
+			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/03/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/03/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("デコメ/素材", Right, false) == 0)
+			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/03/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/03/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("オリジナル/手書き", Right, false) == 0)
+			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/03/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/03/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("待ち受け画像", Right, false) == 0)
+			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/03/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/03/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("着うた/着メロ", Right, false) == 0)
+			else if (Operators.CompareString("着うた/着メロ", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/01/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/01/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("占い", Right, false) == 0)
+			else if (Operators.CompareString("占い", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/05/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/05/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ゲーム", Right, false) == 0)
+			else if (Operators.CompareString("ゲーム", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/17/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/17/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("金融", Right, false) == 0)
+			else if (Operators.CompareString("金融", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/17/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/17/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("美容/健康", Right, false) == 0)
+			else if (Operators.CompareString("美容/健康", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/10/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/10/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ショッピング", Right, false) == 0)
+			else if (Operators.CompareString("ショッピング", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/17/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/17/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("掲示板/ブログ", Right, false) == 0)
+			else if (Operators.CompareString("掲示板/ブログ", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/13/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/13/html/regist.html";
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ランキング/リンク集", Right, false) == 0)
+			else if (Operators.CompareString("ランキング/リンク集", category, false) == 0)
 			{
-				left = "http://rank-king.com/rank/09/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/09/html/regist.html";
+				siteCheck = true;
 			}
 			else
 			{
-				left = "http://rank-king.com/rank/17/html/regist.html";
-				flag = true;
+				categoryUrl = "http://rank-king.com/rank/17/html/regist.html";
+				siteCheck = true;
 			}
-			// flag is set on every path, including the final else, so the entry page GET, POST and
+			// siteCheck is set on every path, including the final else, so the entry page GET, POST and
 			// GETTEXT are always appended.
-			if (flag)
+			if (siteCheck)
 			{
 				Request request3 = new Request();
 				request3.setMETHOD("GET");
-				request3.setGET_URL(left);
+				request3.setGET_URL(categoryUrl);
 				arrayList.Add(request3);
 				getConvertString(mySite.getSiteName20(mySiteNum));
                 // The name comes from the 20-suffixed getter and the description from the
@@ -630,8 +622,6 @@ namespace WebBrowser
 		private ArrayList getRequest_himekiradecome()
 		{
 			ArrayList arrayList = new ArrayList();
-			DateTime now = DateTime.Now;
-            string Left = now.Year + ""  + getXX(now.Month) + ""  + getXX(now.Day) + ""  + getXX(now.Hour) + ""  + getXX(now.Minute) + ""  + getXX(now.Second) + "";
 			Request request = new Request();
 			request.setMETHOD("GET");
 			request.setGET_URL("http://rank2.gekikawa.net/m/");
@@ -640,46 +630,46 @@ namespace WebBrowser
 			request2.setMETHOD("GET");
 			request2.setGET_URL("http://rank2.gekikawa.net/m/regist.php");
 			arrayList.Add(request2);
-			bool flag = false;
-			string Right = mySite.getCategory(mySiteNum);
-			// No entry page is chosen here. flag only records whether the category is one of the
+			bool siteCheck = false;
+			string category = mySite.getCategory(mySiteNum);
+			// No entry page is chosen here. siteCheck only records whether the category is one of the
 			// accepted labels, and with no else branch an unmatched or empty category leaves it
 			// false.
-			if (Operators.CompareString("キャラ/アニメ", Right, false) == 0)
+			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
 			{
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("アイドル/芸能人", Right, false) == 0)
+			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
 			{
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", Right, false) == 0)
+			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
 			{
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("ディズニー", Right, false) == 0)
+			else if (Operators.CompareString("ディズニー", category, false) == 0)
 			{
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("歌詞/手書", Right, false) == 0)
+			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
 			{
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("デコメ/素材", Right, false) == 0)
+			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
 			{
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("オリジナル/手書き", Right, false) == 0)
+			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
 			{
-				flag = true;
+				siteCheck = true;
 			}
-			else if (Operators.CompareString("待ち受け画像", Right, false) == 0)
+			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
 			{
-				flag = true;
+				siteCheck = true;
 			}
 			// For accepted categories the POST follows the regist page directly, with no category
 			// GET between them.
-			if (flag)
+			if (siteCheck)
 			{
                 // The description is taken from the 50-suffixed getter and the name from the
                 // 20-suffixed one, both untruncated. The password is repeated for pass2.
@@ -708,7 +698,7 @@ namespace WebBrowser
 			return arrayList;
 		}
 		/// <summary>
-		/// Always returns five requests, with no flag: two GETs, a POST that sets only the cate
+		/// Always returns five requests, with no siteCheck: two GETs, a POST that sets only the cate
 		/// select, a POST with the text fields and submit flag, and a GETTEXT.
 		/// </summary>
 		private ArrayList getRequest_gekikawadecodegaki()
@@ -722,71 +712,71 @@ namespace WebBrowser
 			request2.setMETHOD("GET");
 			request2.setGET_URL("http://rank.gekikawa.net/regist.php");
 			arrayList.Add(request2);
-			string Right = mySite.getCategory(mySiteNum);
+			string category = mySite.getCategory(mySiteNum);
 			// text is a bare select value. Only the first seven labels get distinct values from 2
 			// to 8, and every label from 待ち受け画像 on, plus the fallback, gets 7.
 			string text = "";
-			if (Operators.CompareString("キャラ/アニメ", Right, false) == 0)
+			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
 			{
 				text = "2";
 			}
-			else if (Operators.CompareString("アイドル/芸能人", Right, false) == 0)
+			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
 			{
 				text = "8";
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", Right, false) == 0)
+			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
 			{
 				text = "3";
 			}
-			else if (Operators.CompareString("ディズニー", Right, false) == 0)
+			else if (Operators.CompareString("ディズニー", category, false) == 0)
 			{
 				text = "4";
 			}
-			else if (Operators.CompareString("歌詞/手書", Right, false) == 0)
+			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
 			{
 				text = "5";
 			}
-			else if (Operators.CompareString("デコメ/素材", Right, false) == 0)
+			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
 			{
 				text = "6";
 			}
-			else if (Operators.CompareString("オリジナル/手書き", Right, false) == 0)
+			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("待ち受け画像", Right, false) == 0)
+			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("着うた/着メロ", Right, false) == 0)
+			else if (Operators.CompareString("着うた/着メロ", category, false) == 0)
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("占い", Right, false) == 0)
+			else if (Operators.CompareString("占い", category, false) == 0)
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("ゲーム", Right, false) == 0)
+			else if (Operators.CompareString("ゲーム", category, false) == 0)
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("金融", Right, false) == 0)
+			else if (Operators.CompareString("金融", category, false) == 0)
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("美容/健康", Right, false) == 0)
+			else if (Operators.CompareString("美容/健康", category, false) == 0)
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("ショッピング", Right, false) == 0)
+			else if (Operators.CompareString("ショッピング", category, false) == 0)
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("掲示板/ブログ", Right, false) == 0)
+			else if (Operators.CompareString("掲示板/ブログ", category, false) == 0)
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("ランキング/リンク集", Right, false) == 0)
+			else if (Operators.CompareString("ランキング/リンク集", category, false) == 0)
 			{
 				text = "7";
 			}
@@ -838,91 +828,91 @@ namespace WebBrowser
 		{
 			ArrayList arrayList = new ArrayList();
 			DateTime now = DateTime.Now;
-            // Left joins the year, then getXX of month, day, hour, minute and second, then
+            // time joins the year, then getXX of month, day, hour, minute and second, then
             // SiteNumber, all as text. SiteNumber is read before the increment below, so this list
             // uses the counter's current value.
-            string Left = now.Year + ""   + getXX(now.Month) + ""  + getXX(now.Day) + ""  + getXX(now.Hour) + ""  + getXX(now.Minute) + ""  + getXX(now.Second) + ""  + SiteNumber + "";
+            string time = now.Year + ""   + getXX(now.Month) + ""  + getXX(now.Day) + ""  + getXX(now.Hour) + ""  + getXX(now.Minute) + ""  + getXX(now.Second) + ""  + SiteNumber + "";
 			// Raising the shared counter after use means two lists built within the same second
 			// still get different time values, for example counter 3 for the first and 4 for the
 			// second.
 			this.SiteNumber++;
 			Request request = new Request();
 			request.setMETHOD("GET");
-			// The same Left value is appended to both pages, so the two GETs of one list share it.
-			request.setGET_URL("http://01.rknt.jp/kofk/?time=" + Left);
+			// The same time value is appended to both pages, so the two GETs of one list share it.
+			request.setGET_URL("http://01.rknt.jp/kofk/?time=" + time);
 			arrayList.Add(request);
 			Request request2 = new Request();
 			request2.setMETHOD("GET");
-			request2.setGET_URL("http://01.rknt.jp/rank_entry.php?id=kofk&time=" + Left);
+			request2.setGET_URL("http://01.rknt.jp/rank_entry.php?id=kofk&time=" + time);
 			arrayList.Add(request2);
-			// flag starts true and nothing below changes it, so the POST and GETTEXT are always
+			// siteCheck starts true and nothing below changes it, so the POST and GETTEXT are always
 			// appended.
-			bool flag = true;
-			string Right = mySite.getCategory(mySiteNum);
+			bool siteCheck = true;
+			string category = mySite.getCategory(mySiteNum);
 			string text = "";
 			// Each label maps to a six-digit value sent as CATE. Several labels share a value, and
 			// the fallback gives the same value as キャラ/アニメ, ディズニー, 美容/健康 and ショッピング.
-			if (Operators.CompareString("キャラ/アニメ", Right, false) == 0)
+			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
 			{
 				text = "167724";
 			}
-			else if (Operators.CompareString("アイドル/芸能人", Right, false) == 0)
+			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
 			{
 				text = "167721";
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", Right, false) == 0)
+			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
 			{
 				text = "167712";
 			}
-			else if (Operators.CompareString("ディズニー", Right, false) == 0)
+			else if (Operators.CompareString("ディズニー", category, false) == 0)
 			{
 				text = "167724";
 			}
-			else if (Operators.CompareString("歌詞/手書", Right, false) == 0)
+			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
 			{
 				text = "167712";
 			}
-			else if (Operators.CompareString("デコメ/素材", Right, false) == 0)
+			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
 			{
 				text = "167712";
 			}
-			else if (Operators.CompareString("オリジナル/手書き", Right, false) == 0)
+			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
 			{
 				text = "167712";
 			}
-			else if (Operators.CompareString("待ち受け画像", Right, false) == 0)
+			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
 			{
 				text = "167712";
 			}
-			else if (Operators.CompareString("着うた/着メロ", Right, false) == 0)
+			else if (Operators.CompareString("着うた/着メロ", category, false) == 0)
 			{
 				text = "167713";
 			}
-			else if (Operators.CompareString("占い", Right, false) == 0)
+			else if (Operators.CompareString("占い", category, false) == 0)
 			{
 				text = "167718";
 			}
-			else if (Operators.CompareString("ゲーム", Right, false) == 0)
+			else if (Operators.CompareString("ゲーム", category, false) == 0)
 			{
 				text = "167719";
 			}
-			else if (Operators.CompareString("金融", Right, false) == 0)
+			else if (Operators.CompareString("金融", category, false) == 0)
 			{
 				text = "167722";
 			}
-			else if (Operators.CompareString("美容/健康", Right, false) == 0)
+			else if (Operators.CompareString("美容/健康", category, false) == 0)
 			{
 				text = "167724";
 			}
-			else if (Operators.CompareString("ショッピング", Right, false) == 0)
+			else if (Operators.CompareString("ショッピング", category, false) == 0)
 			{
 				text = "167724";
 			}
-			else if (Operators.CompareString("掲示板/ブログ", Right, false) == 0)
+			else if (Operators.CompareString("掲示板/ブログ", category, false) == 0)
 			{
 				text = "167715";
 			}
-			else if (Operators.CompareString("ランキング/リンク集", Right, false) == 0)
+			else if (Operators.CompareString("ランキング/リンク集", category, false) == 0)
 			{
 				text = "167723";
 			}
@@ -930,7 +920,7 @@ namespace WebBrowser
 			{
 				text = "167724";
 			}
-			if (flag)
+			if (siteCheck)
 			{
                 // Field names are upper-case here, and the password is sent once, under PASS only.
                 string POST_TEXT_DATA = "ID=" + getConvertString(mySite.getSiteID(mySiteNum)) + "|" + "SITE=" + getConvertString(mySite.getSiteName20(mySiteNum)) + "|" + "URL=" + getConvertString(mySite.getUrl(mySiteNum)) + "|" + "COMMENT=" + getConvertString(mySite.getSiteInfo50(mySiteNum)) + "|" + "EMAIL=" + getConvertString(mySite.getMail(mySiteNum)) + "|" + "PASS=" + getConvertString(mySite.getPassword(mySiteNum)) + "";

@@ -25,10 +25,6 @@ namespace WebBrowser
         private ArrayList getRequest_r25()
         {
             ArrayList access = new ArrayList();
-            DateTime now = DateTime.Now;
-            // Concatenates the year with the month, day, hour, minute and second, each passed
-            // through getXX, into one string with no separators.
-            string tmpTime = now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + "" + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "" + "";
 
             // The GETs come first so the POST step runs against the registration page reached by
             // the second one.
@@ -80,8 +76,6 @@ namespace WebBrowser
         {
 
             ArrayList access = new ArrayList();
-            DateTime now = DateTime.Now;
-            string tmpTime = now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + "" + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "" + "";
 
             Request req1 = new Request();
             req1.setMETHOD("GET");
@@ -206,8 +200,6 @@ namespace WebBrowser
         {
 
             ArrayList access = new ArrayList();
-            DateTime now = DateTime.Now;
-            string tmpTime = now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + "" + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "" + "";
 
             // The ranking page and its regist.php page are fetched first, both keyed by the same
             // id query parameter.
@@ -338,8 +330,6 @@ namespace WebBrowser
         {
 
             ArrayList access = new ArrayList();
-            DateTime now = DateTime.Now;
-            string tmpTime = now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + "" + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "" + "";
 
             Request req1 = new Request();
             req1.setMETHOD("GET");

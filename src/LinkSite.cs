@@ -671,14 +671,14 @@ namespace WebBrowser{
             request.setGET_URL("http://seaftyy.jp/q?i=request&m=0");
             list.Add(request);
 
-            string text1 = "title=" + this.getConvertString(this.mySite.getSiteName20(this.mySiteNum)) +
+            string textData = "title=" + this.getConvertString(this.mySite.getSiteName20(this.mySiteNum)) +
                 "|url=" + this.getConvertString(this.mySite.getUrl(this.mySiteNum)) +
                 "|keyword=" + this.getConvertString(this.mySite.getCategory(this.mySiteNum)) +
                 "|comment=" + this.getConvertString(this.mySite.getSiteInfo30(this.mySiteNum));
             string check = "docomo=0|ezweb=0|voda=0";
             Request request2 = new Request();
             request2.setMETHOD("POST");
-            request2.setPOST_TEXT_DATA(text1);
+            request2.setPOST_TEXT_DATA(textData);
             request2.setPOST_CHECK_DATA(check);
             request2.setSITENAME("SeafTyy");
             request2.setPOST_FOCUS("comment");
@@ -704,7 +704,7 @@ namespace WebBrowser{
             request.setGET_URL("http://inavi.to/regist.htm");
             list.Add(request);
 
-            string text1 = "name=" + this.getConvertString(this.mySite.getName(this.mySiteNum)) +
+            string textData = "name=" + this.getConvertString(this.mySite.getName(this.mySiteNum)) +
                 "|pass=" + this.getConvertString(this.mySite.getPassword(this.mySiteNum)) +
                 "|email=" + this.getConvertString(this.mySite.getMail(this.mySiteNum)) +
                 "|HPaddress=" + this.getConvertString(this.mySite.getUrl(this.mySiteNum)) +
@@ -712,84 +712,84 @@ namespace WebBrowser{
                 "|comment=" + this.getConvertString(this.mySite.getSiteInfo50(this.mySiteNum)) +
                 "|ken=東京|tiku=新宿";
             string check = "affp=0";
-            string str3 = this.mySite.getCategory(this.mySiteNum);
-            string str4 = "";
+            string category = this.mySite.getCategory(this.mySiteNum);
+            string genre = "";
 
-            if ("キャラ/アニメ".Equals(str3))
+            if ("キャラ/アニメ".Equals(category))
             {
-                str4 = "待受画像";
+                genre = "待受画像";
             }
-            else if ("アイドル/芸能人".Equals(str3))
+            else if ("アイドル/芸能人".Equals(category))
             {
-                str4 = "芸能";
+                genre = "芸能";
             }
-            else if ("ロゴ/イラスト".Equals(str3))
+            else if ("ロゴ/イラスト".Equals(category))
             {
-                str4 = "待受画像";
+                genre = "待受画像";
             }
-            else if ("ディズニー".Equals(str3))
+            else if ("ディズニー".Equals(category))
             {
-                str4 = "待受画像";
+                genre = "待受画像";
             }
-            else if ("歌詞/手書".Equals(str3))
+            else if ("歌詞/手書".Equals(category))
             {
-                str4 = "待受画像";
+                genre = "待受画像";
             }
-            else if ("デコメ/素材".Equals(str3))
+            else if ("デコメ/素材".Equals(category))
             {
-                str4 = "待受画像";
+                genre = "待受画像";
             }
-            else if ("オリジナル/手書き".Equals(str3))
+            else if ("オリジナル/手書き".Equals(category))
             {
-                str4 = "待受画像";
+                genre = "待受画像";
             }
-            else if ("待ち受け画像".Equals(str3))
+            else if ("待ち受け画像".Equals(category))
             {
-                str4 = "待受画像";
+                genre = "待受画像";
             }
-            else if ("着うた/着メロ".Equals(str3))
+            else if ("着うた/着メロ".Equals(category))
             {
-                str4 = "着メロ";
+                genre = "着メロ";
             }
-            else if ("占い".Equals(str3))
+            else if ("占い".Equals(category))
             {
-                str4 = "占い";
+                genre = "占い";
             }
-            else if ("ゲーム".Equals(str3))
+            else if ("ゲーム".Equals(category))
             {
-                str4 = "ゲーム";
+                genre = "ゲーム";
             }
-            else if ("金融".Equals(str3))
+            else if ("金融".Equals(category))
             {
-                str4 = "その他";
+                genre = "その他";
             }
-            else if ("美容/健康".Equals(str3))
+            else if ("美容/健康".Equals(category))
             {
-                str4 = "その他";
+                genre = "その他";
             }
-            else if ("ショッピング".Equals(str3))
+            else if ("ショッピング".Equals(category))
             {
-                str4 = "ショップ";
+                genre = "ショップ";
             }
-            else if ("掲示板/ブログ".Equals(str3))
+            else if ("掲示板/ブログ".Equals(category))
             {
-                str4 = "コミュニケーション";
+                genre = "コミュニケーション";
             }
-            else if ("ランキング/リンク集".Equals(str3))
+            else if ("ランキング/リンク集".Equals(category))
             {
-                str4 = "検索・リンク";
+                genre = "検索・リンク";
             }
             else
             {
-                str4 = "その他";
+                genre = "その他";
             }
 
-            string text2 = "genre=" + str4;
+            string selectData = "genre=" + genre;
             Request request2 = new Request();
             request2.setMETHOD("POST");
-            request2.setPOST_TEXT_DATA(text1);
+            request2.setPOST_TEXT_DATA(textData);
             request2.setPOST_CHECK_DATA(check);
-            request2.setPOST_SELECT_DATA(text2);
+            request2.setPOST_SELECT_DATA(selectData);
             request2.setSITENAME("inavi");
             request2.setPOST_FOCUS("tiku");
             request2.setPOST_MSG("登録ﾎﾞﾀﾝを押して下さい");
@@ -810,10 +810,10 @@ namespace WebBrowser{
         {
             ArrayList list = new ArrayList();
             DateTime now = System.DateTime.Now;
-            string str = now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + "" + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
+            string time = now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + "" + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
             Request request = new Request();
             request.setMETHOD("GET");
-            request.setGET_URL("http://kool-i.com/reg.php?time=" + str);
+            request.setGET_URL("http://kool-i.com/reg.php?time=" + time);
             list.Add(request);
 
             Request request2 = new Request();
@@ -821,89 +821,89 @@ namespace WebBrowser{
             request2.setGET_URL("http://kool-i.com/reg.php");
             list.Add(request2);
 
-            string text1 = "email=" + this.getConvertString(this.mySite.getMail(this.mySiteNum)) +
+            string textData = "email=" + this.getConvertString(this.mySite.getMail(this.mySiteNum)) +
                 "|url=" + this.getConvertString(this.mySite.getUrl(this.mySiteNum)) +
                 "|title=" + this.getConvertString(this.mySite.getSiteName20(this.mySiteNum)) +
                 "|cooment=" + this.getConvertString(this.mySite.getSiteInfo20(this.mySiteNum));
             string check = "agree=0|clienttype[]=0|clienttype[]=1|clienttype[]=2|clienttype[]=3";
-            string str3 = this.mySite.getCategory(this.mySiteNum);
-            string str4 = "";
+            string category = this.mySite.getCategory(this.mySiteNum);
+            string categoryCode = "";
 
-            if ("キャラ/アニメ".Equals(str3))
+            if ("キャラ/アニメ".Equals(category))
             {
-                str4 = "3";
+                categoryCode = "3";
             }
-            else if ("アイドル/芸能人".Equals(str3))
+            else if ("アイドル/芸能人".Equals(category))
             {
-                str4 = "3";
+                categoryCode = "3";
             }
-            else if ("ロゴ/イラスト".Equals(str3))
+            else if ("ロゴ/イラスト".Equals(category))
             {
-                str4 = "3";
+                categoryCode = "3";
             }
-            else if ("ディズニー".Equals(str3))
+            else if ("ディズニー".Equals(category))
             {
-                str4 = "3";
+                categoryCode = "3";
             }
-            else if ("歌詞/手書".Equals(str3))
+            else if ("歌詞/手書".Equals(category))
             {
-                str4 = "3";
+                categoryCode = "3";
             }
-            else if ("デコメ/素材".Equals(str3))
+            else if ("デコメ/素材".Equals(category))
             {
-                str4 = "3";
+                categoryCode = "3";
             }
-            else if ("オリジナル/手書き".Equals(str3))
+            else if ("オリジナル/手書き".Equals(category))
             {
-                str4 = "3";
+                categoryCode = "3";
             }
-            else if ("待ち受け画像".Equals(str3))
+            else if ("待ち受け画像".Equals(category))
             {
-                str4 = "3";
+                categoryCode = "3";
             }
-            else if ("着うた/着メロ".Equals(str3))
+            else if ("着うた/着メロ".Equals(category))
             {
-                str4 = "1";
+                categoryCode = "1";
             }
-            else if ("占い".Equals(str3))
+            else if ("占い".Equals(category))
             {
-                str4 = "5";
+                categoryCode = "5";
             }
-            else if ("ゲーム".Equals(str3))
+            else if ("ゲーム".Equals(category))
             {
-                str4 = "5";
+                categoryCode = "5";
             }
-            else if ("金融".Equals(str3))
+            else if ("金融".Equals(category))
             {
-                str4 = "5";
+                categoryCode = "5";
             }
-            else if ("美容/健康".Equals(str3))
+            else if ("美容/健康".Equals(category))
             {
-                str4 = "5";
+                categoryCode = "5";
             }
-            else if ("ショッピング".Equals(str3))
+            else if ("ショッピング".Equals(category))
             {
-                str4 = "7";
+                categoryCode = "7";
             }
-            else if ("掲示板/ブログ".Equals(str3))
+            else if ("掲示板/ブログ".Equals(category))
             {
-                str4 = "0";
+                categoryCode = "0";
             }
-            else if ("ランキング/リンク集".Equals(str3))
+            else if ("ランキング/リンク集".Equals(category))
             {
-                str4 = "0";
+                categoryCode = "0";
             }
             else
             {
-                str4 = "5";
+                categoryCode = "5";
             }
 
-            string text2 = "category=" + str4;
+            string selectData = "category=" + categoryCode;
             Request request3 = new Request();
             request3.setMETHOD("POST");
-            request3.setPOST_TEXT_DATA(text1);
+            request3.setPOST_TEXT_DATA(textData);
             request3.setPOST_CHECK_DATA(check);
-            request3.setPOST_SELECT_DATA(text2);
+            request3.setPOST_SELECT_DATA(selectData);
             request3.setSITENAME("Kool-i");
             request3.setPOST_FOCUS("email");
             request3.setPOST_BUTTON_NAME("submit");
@@ -924,8 +924,6 @@ namespace WebBrowser{
         private ArrayList getRequest_ipowersearch()
         {
             ArrayList list = new ArrayList();
-            DateTime now = System.DateTime.Now;
-            string str = now.Year + "" + getXX(now.Month) + "" + getXX(now.Day) + "" + getXX(now.Hour) + "" + getXX(now.Minute) + "" + getXX(now.Second) + "";
             Request request = new Request();
             request.setMETHOD("GET");
             request.setGET_URL("http://www.shigakenjin.com/i/search/");
@@ -936,87 +934,87 @@ namespace WebBrowser{
             request2.setGET_URL("http://www.shigakenjin.com/i/search/navi.cgi?mode=new_url");
             list.Add(request2);
 
-            string str2 = this.mySite.getCategory(this.mySiteNum);
-            string str3 = "";
-            if ("キャラ/アニメ".Equals(str2))
+            string category = this.mySite.getCategory(this.mySiteNum);
+            string part = "";
+            if ("キャラ/アニメ".Equals(category))
             {
-                str3 = "2";
+                part = "2";
             }
-            else if ("アイドル/芸能人".Equals(str2))
+            else if ("アイドル/芸能人".Equals(category))
             {
-                str3 = "11";
+                part = "11";
             }
-            else if ("ロゴ/イラスト".Equals(str2))
+            else if ("ロゴ/イラスト".Equals(category))
             {
-                str3 = "2";
+                part = "2";
             }
-            else if ("ディズニー".Equals(str2))
+            else if ("ディズニー".Equals(category))
             {
-                str3 = "2";
+                part = "2";
             }
-            else if ("歌詞/手書".Equals(str2))
+            else if ("歌詞/手書".Equals(category))
             {
-                str3 = "2";
+                part = "2";
             }
-            else if ("デコメ/素材".Equals(str2))
+            else if ("デコメ/素材".Equals(category))
             {
-                str3 = "2";
+                part = "2";
             }
-            else if ("オリジナル/手書き".Equals(str2))
+            else if ("オリジナル/手書き".Equals(category))
             {
-                str3 = "2";
+                part = "2";
             }
-            else if ("待ち受け画像".Equals(str2))
+            else if ("待ち受け画像".Equals(category))
             {
-                str3 = "2";
+                part = "2";
             }
-            else if ("着うた/着メロ".Equals(str2))
+            else if ("着うた/着メロ".Equals(category))
             {
-                str3 = "1";
+                part = "1";
             }
-            else if ("占い".Equals(str2))
+            else if ("占い".Equals(category))
             {
-                str3 = "9";
+                part = "9";
             }
-            else if ("ゲーム".Equals(str2))
+            else if ("ゲーム".Equals(category))
             {
-                str3 = "9";
+                part = "9";
             }
-            else if ("金融".Equals(str2))
+            else if ("金融".Equals(category))
             {
-                str3 = "15";
+                part = "15";
             }
-            else if ("美容/健康".Equals(str2))
+            else if ("美容/健康".Equals(category))
             {
-                str3 = "15";
+                part = "15";
             }
-            else if ("ショッピング".Equals(str2))
+            else if ("ショッピング".Equals(category))
             {
-                str3 = "10";
+                part = "10";
             }
-            else if ("掲示板/ブログ".Equals(str2))
+            else if ("掲示板/ブログ".Equals(category))
             {
-                str3 = "7";
+                part = "7";
             }
-            else if ("ランキング/リンク集".Equals(str2))
+            else if ("ランキング/リンク集".Equals(category))
             {
-                str3 = "5";
+                part = "5";
             }
             else
             {
-                str3 = "15";
+                part = "15";
             }
-            string text1 = "name=" + this.getConvertString(this.mySite.getName(this.mySiteNum)) +
+            string textData = "name=" + this.getConvertString(this.mySite.getName(this.mySiteNum)) +
                 "|url=" + this.getConvertString(this.mySite.getUrl(this.mySiteNum)) +
                 "|sub=" + this.getConvertString(this.mySite.getSiteName10(this.mySiteNum)) +
                 "|msg=" + this.getConvertString(this.mySite.getSiteInfo20(this.mySiteNum)) +
                 "|email=" + this.getConvertString(this.mySite.getMail(this.mySiteNum)) +
                 "|pwd=" + this.getConvertString(this.mySite.getPassword(this.mySiteNum));
-            string text2 = "part=" + str3;
+            string selectData = "part=" + part;
             Request request3 = new Request();
             request3.setMETHOD("POST");
-            request3.setPOST_TEXT_DATA(text1);
-            request3.setPOST_SELECT_DATA(text2);
+            request3.setPOST_TEXT_DATA(textData);
+            request3.setPOST_SELECT_DATA(selectData);
             request3.setSITENAME("i-power search");
             request3.setPOST_FOCUS("msg");
             request3.setPOST_FORM_NUM("0");
