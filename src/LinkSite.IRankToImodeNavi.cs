@@ -28,19 +28,6 @@ namespace WebBrowser
 			// always holds these four entries.
 			ArrayList list = new ArrayList();
 
-			DateTime d= System.DateTime.Now;
-
-			// Joins the year with the getXX results for month, day, hour, minute and second. The
-			// empty strings only force string concatenation, so no separator appears between the
-			// parts.
-			string regist_data=
-				d.Year +          ""+
-			getXX( d.Month )   +""+
-			getXX( d.Day )     +""+
-				getXX( d.Hour )    +""+
-				getXX( d.Minute )  +""+
-				getXX( d.Second )  +"";// 例)20061114094938
-
 			Request r0=new Request();
 
 			r0.setMETHOD  ( "GET" );
@@ -139,16 +126,6 @@ namespace WebBrowser
 			// for the first eight category labels in the chain. Any other label, listed or not,
 			// leaves b001_hit false, and the method returns just the two GETs.
 			ArrayList list = new ArrayList();
-
-			DateTime d= System.DateTime.Now;
-
-			string regist_data=
-				d.Year +          ""+
-			getXX( d.Month )   +""+
-			getXX( d.Day )     +""+
-				getXX( d.Hour )    +""+
-				getXX( d.Minute )  +""+
-				getXX( d.Second )  +"";// 例)20061114094938
 
 			Request r0=new Request();
 
@@ -478,15 +455,6 @@ namespace WebBrowser
 		{
 			// Opens the easy-submit page, then runs two POSTs on form index 2, then checks for the
 			// completion phrase.
-			DateTime d= System.DateTime.Now;
-
-			string regist_data=
-				d.Year +          ""+
-				getXX( d.Month )   +""+
-				getXX( d.Day )     +""+
-				getXX( d.Hour )    +""+
-				getXX( d.Minute )  +""+
-				getXX( d.Second )  +"";// 例)20061114094938
 
 			ArrayList list = new ArrayList();
 
@@ -572,15 +540,6 @@ namespace WebBrowser
 		{
 			// Runs a top-page GET, then a GET of the category's add page, one filled POST, and a
 			// check for the finish phrase.
-			DateTime d= System.DateTime.Now;
-
-			string regist_data=
-				d.Year +          ""+
-				getXX( d.Month )   +""+
-				getXX( d.Day )     +""+
-				getXX( d.Hour )    +""+
-				getXX( d.Minute )  +""+
-				getXX( d.Second )  +"";// 例)20061114094938
 
 			ArrayList list = new ArrayList();
 
@@ -665,7 +624,6 @@ namespace WebBrowser
 		{
 			// Opens three pages in a fixed order (the top page, the page on member sign-up
 			// matters, and the sign-up page), then runs two POSTs and a success check.
-			DateTime d= System.DateTime.Now;
 
 			ArrayList list = new ArrayList();
 
