@@ -12,8 +12,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Microsoft.VisualBasic;
-
 namespace WebBrowser
 {
 	public partial class LinkSite

@@ -9,11 +9,8 @@
  * updates the shared SiteNumber counter.
  */
 using System;
-using System.Runtime.CompilerServices;
 using System.Collections;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 namespace WebBrowser
 {
 	public partial class LinkSite
@@ -41,87 +38,86 @@ namespace WebBrowser
 			// the same mySiteNum entry.
 			string category = mySite.getCategory(mySiteNum);
 			string categoryUrl = "";
-			// Operators.CompareString with false does a binary comparison and returns 0 only on an
-			// exact match, so a label that differs in full-width or half-width characters, slashes
-			// or spacing falls through to the final else.
-			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
+			// Equals matches only the exact label, so a label that differs in full-width or
+			// half-width characters, slashes or spacing falls through to the final else.
+			if ("キャラ/アニメ".Equals(category))
 			{
 				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
+			else if ("アイドル/芸能人".Equals(category))
 			{
 				categoryUrl = "http://web2.on.arena.ne.jp/cgi-bin/07/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
+			else if ("ロゴ/イラスト".Equals(category))
 			{
 				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ディズニー", category, false) == 0)
+			else if ("ディズニー".Equals(category))
 			{
 				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
+			else if ("歌詞/手書".Equals(category))
 			{
 				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
+			else if ("デコメ/素材".Equals(category))
 			{
 				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
+			else if ("オリジナル/手書き".Equals(category))
 			{
 				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
+			else if ("待ち受け画像".Equals(category))
 			{
 				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/01/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("着うた/着メロ", category, false) == 0)
+			else if ("着うた/着メロ".Equals(category))
 			{
 				// Only a few labels get their own script; the eight labels above it share one
 				// script, and 金融 shares the fallback's script.
 				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/02/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("占い", category, false) == 0)
+			else if ("占い".Equals(category))
 			{
 				categoryUrl = "http://web.on.arena.ne.jp/cgi-bin/03/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ゲーム", category, false) == 0)
+			else if ("ゲーム".Equals(category))
 			{
 				categoryUrl = "http://web3.on.arena.ne.jp/cgi-bin/11/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("金融", category, false) == 0)
+			else if ("金融".Equals(category))
 			{
 				categoryUrl = "http://web3.on.arena.ne.jp/cgi-bin/99/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("美容/健康", category, false) == 0)
+			else if ("美容/健康".Equals(category))
 			{
 				categoryUrl = "http://web3.on.arena.ne.jp/cgi-bin/09/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ショッピング", category, false) == 0)
+			else if ("ショッピング".Equals(category))
 			{
 				categoryUrl = "http://web2.on.arena.ne.jp/cgi-bin/08/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("掲示板/ブログ", category, false) == 0)
+			else if ("掲示板/ブログ".Equals(category))
 			{
 				categoryUrl = "http://web2.on.arena.ne.jp/cgi-bin/05/hello.cgi";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ランキング/リンク集", category, false) == 0)
+			else if ("ランキング/リンク集".Equals(category))
 			{
 				categoryUrl = "http://web3.on.arena.ne.jp/cgi-bin/13/hello.cgi";
 				siteCheck = true;
@@ -205,82 +201,82 @@ namespace WebBrowser
 			// Each label maps to a numbered registration page, and several labels share one page.
 			// The four labels from 歌詞/手書 to 待ち受け画像 all use 02, and the fallback uses 13 like 金融,
 			// 美容/健康 and ショッピング.
-			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
+			if ("キャラ/アニメ".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/10/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
+			else if ("アイドル/芸能人".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/00/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
+			else if ("ロゴ/イラスト".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/02/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ディズニー", category, false) == 0)
+			else if ("ディズニー".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/00/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
+			else if ("歌詞/手書".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/02/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
+			else if ("デコメ/素材".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/02/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
+			else if ("オリジナル/手書き".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/02/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
+			else if ("待ち受け画像".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/02/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("着うた/着メロ", category, false) == 0)
+			else if ("着うた/着メロ".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/01/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("占い", category, false) == 0)
+			else if ("占い".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/05/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ゲーム", category, false) == 0)
+			else if ("ゲーム".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/07/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("金融", category, false) == 0)
+			else if ("金融".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/13/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("美容/健康", category, false) == 0)
+			else if ("美容/健康".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/13/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ショッピング", category, false) == 0)
+			else if ("ショッピング".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/13/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("掲示板/ブログ", category, false) == 0)
+			else if ("掲示板/ブログ".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/03/html/regist.shtml";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ランキング/リンク集", category, false) == 0)
+			else if ("ランキング/リンク集".Equals(category))
 			{
 				categoryUrl = "http://pakezo.com/i/11/html/regist.shtml";
 				siteCheck = true;
@@ -350,82 +346,82 @@ namespace WebBrowser
 			// text holds a whole name=value pair, for example category=5, and is handed to
 			// POST_CHECK_DATA unchanged. The values 0, 2, 3, 4 and 5 occur, and the fallback is 5.
 			string text = "";
-			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
+			if ("キャラ/アニメ".Equals(category))
 			{
 				text = "category=5";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
+			else if ("アイドル/芸能人".Equals(category))
 			{
 				text = "category=5";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
+			else if ("ロゴ/イラスト".Equals(category))
 			{
 				text = "category=0";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ディズニー", category, false) == 0)
+			else if ("ディズニー".Equals(category))
 			{
 				text = "category=5";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
+			else if ("歌詞/手書".Equals(category))
 			{
 				text = "category=0";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
+			else if ("デコメ/素材".Equals(category))
 			{
 				text = "category=0";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
+			else if ("オリジナル/手書き".Equals(category))
 			{
 				text = "category=0";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
+			else if ("待ち受け画像".Equals(category))
 			{
 				text = "category=0";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("着うた/着メロ", category, false) == 0)
+			else if ("着うた/着メロ".Equals(category))
 			{
 				text = "category=3";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("占い", category, false) == 0)
+			else if ("占い".Equals(category))
 			{
 				text = "category=4";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ゲーム", category, false) == 0)
+			else if ("ゲーム".Equals(category))
 			{
 				text = "category=4";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("金融", category, false) == 0)
+			else if ("金融".Equals(category))
 			{
 				text = "category=5";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("美容/健康", category, false) == 0)
+			else if ("美容/健康".Equals(category))
 			{
 				text = "category=5";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ショッピング", category, false) == 0)
+			else if ("ショッピング".Equals(category))
 			{
 				text = "category=5";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("掲示板/ブログ", category, false) == 0)
+			else if ("掲示板/ブログ".Equals(category))
 			{
 				text = "category=2";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ランキング/リンク集", category, false) == 0)
+			else if ("ランキング/リンク集".Equals(category))
 			{
 				text = "category=5";
 				siteCheck = true;
@@ -497,82 +493,82 @@ namespace WebBrowser
 			string categoryUrl = "";
 			// ゲーム, 金融, ショッピング and any other label share page 17. 歌詞/手書, デコメ/素材, オリジナル/手書き and
 			// 待ち受け画像 share page 03, and キャラ/アニメ and ディズニー get pages of their own.
-			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
+			if ("キャラ/アニメ".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/07/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
+			else if ("アイドル/芸能人".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/06/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
+			else if ("ロゴ/イラスト".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/12/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ディズニー", category, false) == 0)
+			else if ("ディズニー".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/15/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
+			else if ("歌詞/手書".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/03/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
+			else if ("デコメ/素材".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/03/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
+			else if ("オリジナル/手書き".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/03/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
+			else if ("待ち受け画像".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/03/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("着うた/着メロ", category, false) == 0)
+			else if ("着うた/着メロ".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/01/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("占い", category, false) == 0)
+			else if ("占い".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/05/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ゲーム", category, false) == 0)
+			else if ("ゲーム".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/17/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("金融", category, false) == 0)
+			else if ("金融".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/17/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("美容/健康", category, false) == 0)
+			else if ("美容/健康".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/10/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ショッピング", category, false) == 0)
+			else if ("ショッピング".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/17/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("掲示板/ブログ", category, false) == 0)
+			else if ("掲示板/ブログ".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/13/html/regist.html";
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ランキング/リンク集", category, false) == 0)
+			else if ("ランキング/リンク集".Equals(category))
 			{
 				categoryUrl = "http://rank-king.com/rank/09/html/regist.html";
 				siteCheck = true;
@@ -635,35 +631,35 @@ namespace WebBrowser
 			// No entry page is chosen here. siteCheck only records whether the category is one of the
 			// accepted labels, and with no else branch an unmatched or empty category leaves it
 			// false.
-			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
+			if ("キャラ/アニメ".Equals(category))
 			{
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
+			else if ("アイドル/芸能人".Equals(category))
 			{
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
+			else if ("ロゴ/イラスト".Equals(category))
 			{
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("ディズニー", category, false) == 0)
+			else if ("ディズニー".Equals(category))
 			{
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
+			else if ("歌詞/手書".Equals(category))
 			{
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
+			else if ("デコメ/素材".Equals(category))
 			{
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
+			else if ("オリジナル/手書き".Equals(category))
 			{
 				siteCheck = true;
 			}
-			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
+			else if ("待ち受け画像".Equals(category))
 			{
 				siteCheck = true;
 			}
@@ -716,67 +712,67 @@ namespace WebBrowser
 			// text is a bare select value. Only the first seven labels get distinct values from 2
 			// to 8, and every label from 待ち受け画像 on, plus the fallback, gets 7.
 			string text = "";
-			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
+			if ("キャラ/アニメ".Equals(category))
 			{
 				text = "2";
 			}
-			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
+			else if ("アイドル/芸能人".Equals(category))
 			{
 				text = "8";
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
+			else if ("ロゴ/イラスト".Equals(category))
 			{
 				text = "3";
 			}
-			else if (Operators.CompareString("ディズニー", category, false) == 0)
+			else if ("ディズニー".Equals(category))
 			{
 				text = "4";
 			}
-			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
+			else if ("歌詞/手書".Equals(category))
 			{
 				text = "5";
 			}
-			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
+			else if ("デコメ/素材".Equals(category))
 			{
 				text = "6";
 			}
-			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
+			else if ("オリジナル/手書き".Equals(category))
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
+			else if ("待ち受け画像".Equals(category))
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("着うた/着メロ", category, false) == 0)
+			else if ("着うた/着メロ".Equals(category))
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("占い", category, false) == 0)
+			else if ("占い".Equals(category))
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("ゲーム", category, false) == 0)
+			else if ("ゲーム".Equals(category))
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("金融", category, false) == 0)
+			else if ("金融".Equals(category))
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("美容/健康", category, false) == 0)
+			else if ("美容/健康".Equals(category))
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("ショッピング", category, false) == 0)
+			else if ("ショッピング".Equals(category))
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("掲示板/ブログ", category, false) == 0)
+			else if ("掲示板/ブログ".Equals(category))
 			{
 				text = "7";
 			}
-			else if (Operators.CompareString("ランキング/リンク集", category, false) == 0)
+			else if ("ランキング/リンク集".Equals(category))
 			{
 				text = "7";
 			}
@@ -852,67 +848,67 @@ namespace WebBrowser
 			string text = "";
 			// Each label maps to a six-digit value sent as CATE. Several labels share a value, and
 			// the fallback gives the same value as キャラ/アニメ, ディズニー, 美容/健康 and ショッピング.
-			if (Operators.CompareString("キャラ/アニメ", category, false) == 0)
+			if ("キャラ/アニメ".Equals(category))
 			{
 				text = "167724";
 			}
-			else if (Operators.CompareString("アイドル/芸能人", category, false) == 0)
+			else if ("アイドル/芸能人".Equals(category))
 			{
 				text = "167721";
 			}
-			else if (Operators.CompareString("ロゴ/イラスト", category, false) == 0)
+			else if ("ロゴ/イラスト".Equals(category))
 			{
 				text = "167712";
 			}
-			else if (Operators.CompareString("ディズニー", category, false) == 0)
+			else if ("ディズニー".Equals(category))
 			{
 				text = "167724";
 			}
-			else if (Operators.CompareString("歌詞/手書", category, false) == 0)
+			else if ("歌詞/手書".Equals(category))
 			{
 				text = "167712";
 			}
-			else if (Operators.CompareString("デコメ/素材", category, false) == 0)
+			else if ("デコメ/素材".Equals(category))
 			{
 				text = "167712";
 			}
-			else if (Operators.CompareString("オリジナル/手書き", category, false) == 0)
+			else if ("オリジナル/手書き".Equals(category))
 			{
 				text = "167712";
 			}
-			else if (Operators.CompareString("待ち受け画像", category, false) == 0)
+			else if ("待ち受け画像".Equals(category))
 			{
 				text = "167712";
 			}
-			else if (Operators.CompareString("着うた/着メロ", category, false) == 0)
+			else if ("着うた/着メロ".Equals(category))
 			{
 				text = "167713";
 			}
-			else if (Operators.CompareString("占い", category, false) == 0)
+			else if ("占い".Equals(category))
 			{
 				text = "167718";
 			}
-			else if (Operators.CompareString("ゲーム", category, false) == 0)
+			else if ("ゲーム".Equals(category))
 			{
 				text = "167719";
 			}
-			else if (Operators.CompareString("金融", category, false) == 0)
+			else if ("金融".Equals(category))
 			{
 				text = "167722";
 			}
-			else if (Operators.CompareString("美容/健康", category, false) == 0)
+			else if ("美容/健康".Equals(category))
 			{
 				text = "167724";
 			}
-			else if (Operators.CompareString("ショッピング", category, false) == 0)
+			else if ("ショッピング".Equals(category))
 			{
 				text = "167724";
 			}
-			else if (Operators.CompareString("掲示板/ブログ", category, false) == 0)
+			else if ("掲示板/ブログ".Equals(category))
 			{
 				text = "167715";
 			}
-			else if (Operators.CompareString("ランキング/リンク集", category, false) == 0)
+			else if ("ランキング/リンク集".Equals(category))
 			{
 				text = "167723";
 			}

@@ -10,7 +10,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using System.Net.Mail;
 using System.Net.Mime;
 
