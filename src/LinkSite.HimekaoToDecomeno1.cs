@@ -35,7 +35,7 @@ namespace WebBrowser
   // The stamp is the time fields followed by SiteNumber, and both entry URLs carry it as the time
   // parameter. Appending the counter keeps calls made in the same second apart: with SiteNumber 7
   // the stamp ends in 7, and the next call's stamp ends in 8.
-  string kaiinNumber =
+  string time =
     datetime_now.Year  + "" + 
     getXX(datetime_now.Month)   + "" + 
     getXX(datetime_now.Day)     + "" + 
@@ -55,7 +55,7 @@ namespace WebBrowser
   oReq.setMETHOD("GET");
   // The top page and the ranking entry page for id himekao are both requested with the same stamp,
   // so the two requests carry one value.
-  oReq.setGET_URL("http://s1.toplinks.example/himekao/?time="+kaiinNumber);
+  oReq.setGET_URL("http://s1.toplinks.example/himekao/?time="+time);
   myList.Add(oReq);
 
 
@@ -63,7 +63,7 @@ namespace WebBrowser
   Request oReq2;
   oReq2 = new Request();
   oReq2.setMETHOD("GET");
-  oReq2.setGET_URL("http://s1.toplinks.example/rank_entry.php?id=himekao&time="+kaiinNumber);
+  oReq2.setGET_URL("http://s1.toplinks.example/rank_entry.php?id=himekao&time="+time);
   myList.Add(oReq2);
 
   bool yn = false;
@@ -72,52 +72,52 @@ namespace WebBrowser
   // matches no branch. The comparison is exact and case-sensitive.
   string cate = mySite.getCategory(mySiteNum);
 
-  string sonota = "";
+  string cateNumber = "";
 
   if("キャラ/アニメ".Equals(cate)){
-    sonota = "234540";
+    cateNumber = "234540";
       yn = true;
   }else if("アイドル/芸能人".Equals(cate)){
-    sonota = "234538";
+    cateNumber = "234538";
       yn = true;
   }else if("ロゴ/イラスト".Equals(cate)){
-    sonota = "234539";
+    cateNumber = "234539";
       yn = true;
   }else if("ディズニー".Equals(cate)){
-    sonota = "234540";
+    cateNumber = "234540";
       yn = true;
   }else if("歌詞/手書".Equals(cate)){
-    sonota = "234536";
+    cateNumber = "234536";
       yn = true;
   }else if("デコメ/素材".Equals(cate)){
-    sonota = "310490";
+    cateNumber = "310490";
       yn = true;
   }else if("オリジナル/手書き".Equals(cate)){
-    sonota = "234536";
+    cateNumber = "234536";
       yn = true;
   }else if("待ち受け画像".Equals(cate)){
-    sonota = "352677";
+    cateNumber = "352677";
       yn = true;
   }else if("着うた/着メロ".Equals(cate)){
-    sonota = "179616";
+    cateNumber = "179616";
     
   }else if("占い".Equals(cate)){
-    sonota = "234542";
+    cateNumber = "234542";
       yn = true;
   }else if("ゲーム".Equals(cate)){
-    sonota = "234542";
+    cateNumber = "234542";
   }else if("金融".Equals(cate)){
-    sonota = "20";
+    cateNumber = "20";
   }else if("美容/健康".Equals(cate)){
-    sonota = "234544";
+    cateNumber = "234544";
   }else if("ショッピング".Equals(cate)){
-    sonota = "131773";
+    cateNumber = "131773";
   }else if("掲示板/ブログ".Equals(cate)){
-    sonota = "234565";
+    cateNumber = "234565";
   }else if("ランキング/リンク集".Equals(cate)){
-    sonota = "234565";
+    cateNumber = "234565";
   }else {
-    sonota = "234544";
+    cateNumber = "234544";
   }
   
   // When yn is false, the method returns right after the two GETs, with no POST and no extraction
@@ -181,7 +181,7 @@ namespace WebBrowser
   System.DateTime datetime_now = System.DateTime.Now;
   // The stamp is built exactly as in getRequest_himekao, reading the shared SiteNumber before the
   // increment below.
-  string kaiinNumber =
+  string time =
     datetime_now.Year  + "" + 
     getXX(datetime_now.Month)   + "" + 
     getXX(datetime_now.Day)     + "" + 
@@ -196,7 +196,7 @@ namespace WebBrowser
   Request oReq;
   oReq = new Request();
   oReq.setMETHOD("GET");
-  oReq.setGET_URL("http://s0.toplinks.example/sjohnny/?time="+kaiinNumber);
+  oReq.setGET_URL("http://s0.toplinks.example/sjohnny/?time="+time);
   myList.Add(oReq);
 
 
@@ -204,60 +204,60 @@ namespace WebBrowser
   Request oReq2;
   oReq2 = new Request();
   oReq2.setMETHOD("GET");
-  oReq2.setGET_URL("http://s0.toplinks.example/rank_entry.php?id=sjohnny&time="+kaiinNumber);
+  oReq2.setGET_URL("http://s0.toplinks.example/rank_entry.php?id=sjohnny&time="+time);
   myList.Add(oReq2);
 
   bool yn = false;
 
   string cate = mySite.getCategory(mySiteNum);
 
-  string sonota = "";
+  string cateNumber = "";
   // Each accepted category sets a code that becomes the CATE select value. For example, キャラ/アニメ
-  // sets sonota to 223040 and yn to true, which gives senddata2 the value "CATE=223040".
+  // sets cateNumber to 223040 and yn to true, which gives senddata2 the value "CATE=223040".
   if("キャラ/アニメ".Equals(cate)){
-    sonota = "223040";
+    cateNumber = "223040";
       yn = true;
   }else if("アイドル/芸能人".Equals(cate)){
-    sonota = "223041";
+    cateNumber = "223041";
       yn = true;
   }else if("ロゴ/イラスト".Equals(cate)){
-    sonota = "223040";
+    cateNumber = "223040";
       yn = true;
   }else if("ディズニー".Equals(cate)){
-    sonota = "223040";
+    cateNumber = "223040";
       yn = true;
   }else if("歌詞/手書".Equals(cate)){
-    sonota = "223040";
+    cateNumber = "223040";
       yn = true;
   }else if("デコメ/素材".Equals(cate)){
-    sonota = "223040";
+    cateNumber = "223040";
       yn = true;
   }else if("オリジナル/手書き".Equals(cate)){
-    sonota = "223040";
+    cateNumber = "223040";
       yn = true;
   }else if("待ち受け画像".Equals(cate)){
-    sonota = "223040";
+    cateNumber = "223040";
       yn = true;
   }else if("着うた/着メロ".Equals(cate)){
-    sonota = "179616";
+    cateNumber = "179616";
     
   }else if("占い".Equals(cate)){
-    sonota = "223041";
+    cateNumber = "223041";
       yn = true;
   }else if("ゲーム".Equals(cate)){
-    sonota = "234542";
+    cateNumber = "234542";
   }else if("金融".Equals(cate)){
-    sonota = "20";
+    cateNumber = "20";
   }else if("美容/健康".Equals(cate)){
-    sonota = "234544";
+    cateNumber = "234544";
   }else if("ショッピング".Equals(cate)){
-    sonota = "131773";
+    cateNumber = "131773";
   }else if("掲示板/ブログ".Equals(cate)){
-    sonota = "234565";
+    cateNumber = "234565";
   }else if("ランキング/リンク集".Equals(cate)){
-    sonota = "234565";
+    cateNumber = "234565";
   }else {
-    sonota = "234544";
+    cateNumber = "234544";
   }
   
   if(yn)
@@ -275,7 +275,7 @@ namespace WebBrowser
       // Select-box data is kept apart from the text fields and passed through setPOST_SELECT_DATA,
       // in the same name=value form.
       string senddata2 =
-	"CATE="  + sonota;
+	"CATE="  + cateNumber;
       
       Request oReq3;
       oReq3 = new Request();

@@ -22,7 +22,7 @@ namespace WebBrowser
 		private ArrayList getRequest_i_rank()
 		{
 			// Returns the top-page GET, the category's sign-up page GET, a filled POST and a
-			// GETTEXT step. Every branch of the category chain below sets b001_hit, so the list
+			// GETTEXT step. Every branch of the category chain below sets siteCheck, so the list
 			// always holds these four entries.
 			ArrayList list = new ArrayList();
 
@@ -33,31 +33,31 @@ namespace WebBrowser
 			list.Add( r0 );
 
 			// Category Info(SetRequest Only)
-			bool b001_hit=false;
+			bool siteCheck=false;
 			// Several labels share one page; for example, キャラ/アニメ and ディズニー both lead to the rrr
 			// page. Any label not listed, including an empty one, falls to the same mmm page as
 			// 金融. If getCategory returned null, the first Equals call would throw.
 			string category = mySite.getCategory(mySiteNum);
 			string cgi_url = "";
-			if (category.Equals("キャラ/アニメ")) { cgi_url = "http://www.hhh.ne.jp/rrr/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("アイドル/芸能人")) { cgi_url = "http://www.hhh.ne.jp/hhh/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("ロゴ/イラスト")) { cgi_url = "http://www.hhh.ne.jp/jjj/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("ディズニー")) { cgi_url = "http://www.hhh.ne.jp/rrr/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("歌詞/手書")) { cgi_url = "http://www.hhh.ne.jp/jjj/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("デコメ/素材")) { cgi_url = "http://www.hhh.ne.jp/aaa/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("オリジナル/手書き")) { cgi_url = "http://www.hhh.ne.jp/aaa/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("待ち受け画像")) { cgi_url = "http://www.hhh.ne.jp/aaa/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("着うた/着メロ")) { cgi_url = "http://www.hhh.ne.jp/bbb/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("占い")) { cgi_url = "http://www.hhh.ne.jp/ddd/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("ゲーム")) { cgi_url = "http://www.hhh.ne.jp/ddd/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("金融")) { cgi_url = "http://www.hhh.ne.jp/mmm/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("美容/健康")) { cgi_url = "http://www.hhh.ne.jp/mmm/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("ショッピング")) { cgi_url = "http://www.hhh.ne.jp/mmm/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("掲示板/ブログ")) { cgi_url = "http://www.hhh.ne.jp/fff/html/regist.html"; b001_hit=true; }
-			else if (category.Equals("ランキング/リンク集")) { cgi_url = "http://www.hhh.ne.jp/fff/html/regist.html"; b001_hit=true; }
-			else { cgi_url = "http://www.hhh.ne.jp/mmm/html/regist.html"; b001_hit=true; }
+			if (category.Equals("キャラ/アニメ")) { cgi_url = "http://www.hhh.ne.jp/rrr/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("アイドル/芸能人")) { cgi_url = "http://www.hhh.ne.jp/hhh/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("ロゴ/イラスト")) { cgi_url = "http://www.hhh.ne.jp/jjj/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("ディズニー")) { cgi_url = "http://www.hhh.ne.jp/rrr/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("歌詞/手書")) { cgi_url = "http://www.hhh.ne.jp/jjj/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("デコメ/素材")) { cgi_url = "http://www.hhh.ne.jp/aaa/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("オリジナル/手書き")) { cgi_url = "http://www.hhh.ne.jp/aaa/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("待ち受け画像")) { cgi_url = "http://www.hhh.ne.jp/aaa/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("着うた/着メロ")) { cgi_url = "http://www.hhh.ne.jp/bbb/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("占い")) { cgi_url = "http://www.hhh.ne.jp/ddd/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("ゲーム")) { cgi_url = "http://www.hhh.ne.jp/ddd/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("金融")) { cgi_url = "http://www.hhh.ne.jp/mmm/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("美容/健康")) { cgi_url = "http://www.hhh.ne.jp/mmm/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("ショッピング")) { cgi_url = "http://www.hhh.ne.jp/mmm/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("掲示板/ブログ")) { cgi_url = "http://www.hhh.ne.jp/fff/html/regist.html"; siteCheck=true; }
+			else if (category.Equals("ランキング/リンク集")) { cgi_url = "http://www.hhh.ne.jp/fff/html/regist.html"; siteCheck=true; }
+			else { cgi_url = "http://www.hhh.ne.jp/mmm/html/regist.html"; siteCheck=true; }
 
-			if (b001_hit)
+			if (siteCheck)
 			{
 				Request r1=new Request();
 
@@ -122,7 +122,7 @@ namespace WebBrowser
 		{
 			// Both GETs below are added for every site. The fill and GETTEXT steps are added only
 			// for the first eight category labels in the chain. Any other label, listed or not,
-			// leaves b001_hit false, and the method returns just the two GETs.
+			// leaves siteCheck false, and the method returns just the two GETs.
 			ArrayList list = new ArrayList();
 
 			Request r0=new Request();
@@ -138,16 +138,16 @@ namespace WebBrowser
 			list.Add( r1 );
 
 			// Category Info(SetRequest Only)
-			bool b001_hit=false;
+			bool siteCheck=false;
 			string category = mySite.getCategory(mySiteNum);
-			if (category.Equals("キャラ/アニメ")) { b001_hit=true; }
-			else if (category.Equals("アイドル/芸能人")) { b001_hit=true; }
-			else if (category.Equals("ロゴ/イラスト")) { b001_hit=true; }
-			else if (category.Equals("ディズニー")) { b001_hit=true; }
-			else if (category.Equals("歌詞/手書")) { b001_hit=true; }
-			else if (category.Equals("デコメ/素材")) { b001_hit=true; }
-			else if (category.Equals("オリジナル/手書き")) { b001_hit=true; }
-			else if (category.Equals("待ち受け画像")) { b001_hit=true; }
+			if (category.Equals("キャラ/アニメ")) { siteCheck=true; }
+			else if (category.Equals("アイドル/芸能人")) { siteCheck=true; }
+			else if (category.Equals("ロゴ/イラスト")) { siteCheck=true; }
+			else if (category.Equals("ディズニー")) { siteCheck=true; }
+			else if (category.Equals("歌詞/手書")) { siteCheck=true; }
+			else if (category.Equals("デコメ/素材")) { siteCheck=true; }
+			else if (category.Equals("オリジナル/手書き")) { siteCheck=true; }
+			else if (category.Equals("待ち受け画像")) { siteCheck=true; }
 			else if (category.Equals("着うた/着メロ")) {  }
 			else if (category.Equals("占い")) {  }
 			else if (category.Equals("ゲーム")) {  }
@@ -158,7 +158,7 @@ namespace WebBrowser
 			else if (category.Equals("ランキング/リンク集")) {  }
 			else {  }
 
-			if (b001_hit)
+			if (siteCheck)
 			{
 				// Uses getSiteName20 and getSiteInfo50, where the previous method used
 				// getSiteName10 and getSiteInfo20. Pairs are again joined by '|'.

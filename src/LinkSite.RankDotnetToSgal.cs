@@ -2,7 +2,7 @@
  * Turns one of the user's saved sites into an ordered list of Request steps for each directory,
  * all returned as an ArrayList. Every getRequest_ method works the same way. It adds GET steps for
  * the directory's pages, maps the site's genre from mySite.getCategory(mySiteNum) to that
- * directory's category value, and sets isTrue to decide whether the form steps are added. When
+ * directory's category value, and sets siteCheck to decide whether the form steps are added. When
  * they are, it appends POST steps that fill the form and then a GETTEXT step bounded by start and
  * end markers. The methods share the mySite, mySiteNum and SiteNumber state of LinkSite, and some
  * of them advance SiteNumber on every call.
@@ -18,7 +18,7 @@ namespace WebBrowser
 	{
 		/// <summary>
 		/// Builds the steps for one directory: two page GETs, a form fill, a second POST step and a
-		/// GETTEXT capture. isTrue starts true and no branch clears it, so every genre gets the
+		/// GETTEXT capture. siteCheck starts true and no branch clears it, so every genre gets the
 		/// full five steps.
 		/// </summary>
 		ArrayList getRequest_rank_dotnet()
@@ -52,7 +52,7 @@ namespace WebBrowser
 
 			//----------------------------------投稿ﾃﾞｰﾀ送信--------
 			//1.どの登録ﾀﾞｲｱﾛｸﾞで投稿できるスレッドへ登録するか調べる 1番目ならmakeKeywordList[0]
-			bool isTrue = true;
+			bool siteCheck = true;
 
 			//mySite.getCategory(mySiteNo))はﾕｰｻﾞﾃﾞｨｾｸの「ｼﾞｬﾝﾙ」が返ってくる
 			string category = mySite.getCategory(mySiteNum);
@@ -133,7 +133,7 @@ namespace WebBrowser
 				}
 
 				//2枚目以降の登録ﾀﾞｲｱﾛｸﾞへの投稿は2回目行わない＆登録してないﾀﾞｲｱﾛｸﾞも飛ばす
-				if(isTrue)
+				if(siteCheck)
 				{
 				
 
@@ -207,7 +207,7 @@ namespace WebBrowser
 				List.Add(URL1);	
 			}
 
-			// If isTrue were false, only the two page GETs would be returned.
+			// If siteCheck were false, only the two page GETs would be returned.
 			return List;
 		}
 		
@@ -234,13 +234,13 @@ namespace WebBrowser
 			
 			//----------------------------------投稿ﾃﾞｰﾀ送信--------
 			//1.どの登録ﾀﾞｲｱﾛｸﾞで投稿できるスレッドへ登録するか調べる 1番目ならmakeKeywordList[0]
-			bool isTrue = false;
+			bool siteCheck = false;
 
 			//変数==========================================================
 
 			//mySite.getCategory(mySiteNo))はﾕｰｻﾞﾃﾞｨｾｸの「ｼﾞｬﾝﾙ」が返ってくる
 			string category = mySite.getCategory(mySiteNum);
-			// isTrue starts false and is set only by the first eight genre branches. Each of those
+			// siteCheck starts false and is set only by the first eight genre branches. Each of those
 			// branches assigns a numeric category value.
 			string cateNumber ="";
 			// Exact equality again: a null or misspelled genre matches nothing and drops to the
@@ -248,46 +248,46 @@ namespace WebBrowser
 			if("キャラ/アニメ".Equals(category))
 				{
 					cateNumber = "1";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("アイドル/芸能人".Equals(category))
 				{
 					cateNumber = "0";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("ロゴ/イラスト".Equals(category))
 				{
 					cateNumber = "11";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("ディズニー".Equals(category))
 				{
 					cateNumber = "1";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("歌詞/手書".Equals(category))
 				{
 					cateNumber = "3";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("デコメ/素材".Equals(category))
 				{
 					cateNumber = "6";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("オリジナル/手書き".Equals(category))
 				{
 					cateNumber = "3";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("待ち受け画像".Equals(category))
 				{
 					cateNumber = "11";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("着うた/着メロ".Equals(category))
 				{
-					// From this genre down, and in the else branch, isTrue stays false. For those
+					// From this genre down, and in the else branch, siteCheck stays false. For those
 					// genres the method returns only the two page GETs and no form steps.
 					cateNumber = "http://rank.j-walker.jp/m/user/user.php?m=register&ct=05";
 				}
@@ -326,7 +326,7 @@ namespace WebBrowser
 				
 				
 			//変数==========================================================
-				if(isTrue)
+				if(siteCheck)
 			{
 				
 				
@@ -373,7 +373,7 @@ namespace WebBrowser
 		
 		/// <summary>
 		/// Same shape as getRequest_cutegekikawa, but every genre branch, including the fallback,
-		/// sets isTrue. The category value is then reduced by one before use.
+		/// sets siteCheck. The category value is then reduced by one before use.
 		/// </summary>
 		ArrayList getRequest_rankgekikawa()
 		{
@@ -398,7 +398,7 @@ namespace WebBrowser
 
 			//----------------------------------投稿ﾃﾞｰﾀ送信--------
 			//1.どの登録ﾀﾞｲｱﾛｸﾞで投稿できるスレッドへ登録するか調べる 1番目ならmakeKeywordList[0]
-			bool isTrue = false;
+			bool siteCheck = false;
 
 			//変数==========================================================
 
@@ -410,88 +410,88 @@ namespace WebBrowser
 			if("キャラ/アニメ".Equals(category))
 				{
 					cateNumber = "2";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("アイドル/芸能人".Equals(category))
 				{
 					cateNumber = "6";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("ロゴ/イラスト".Equals(category))
 				{
 					cateNumber = "4";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("ディズニー".Equals(category))
 				{
 					cateNumber = "1";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("歌詞/手書".Equals(category))
 				{
 					cateNumber = "5";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("デコメ/素材".Equals(category))
 				{
 					cateNumber = "10";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("オリジナル/手書き".Equals(category))
 				{
 					cateNumber = "5";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("待ち受け画像".Equals(category))
 				{
 					cateNumber = "5";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("着うた/着メロ".Equals(category))
 				{
 					cateNumber = "7";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("占い".Equals(category))
 				{
 					cateNumber = "14";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("ゲーム".Equals(category))
 				{
 					cateNumber = "14";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("金融".Equals(category))
 				{
 					cateNumber = "14";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("美容/健康".Equals(category))
 				{
 					cateNumber = "14";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("ショッピング".Equals(category))
 				{
 					cateNumber = "11";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("掲示板/ブログ".Equals(category))
 				{
 					cateNumber = "9";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("ランキング/リンク集".Equals(category))
 				{
 					cateNumber = "13";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else{
 					// The fallback also enables registration, so this method always returns four
 					// steps.
 					cateNumber = "14";
-					isTrue = true;
+					siteCheck = true;
 				}
 
 				//1を引く
@@ -514,7 +514,7 @@ namespace WebBrowser
 				
 			
 				//2枚目以降の登録ﾀﾞｲｱﾛｸﾞへの投稿は2回目行わない＆登録してないﾀﾞｲｱﾛｸﾞも飛ばす
-				if(isTrue)
+				if(siteCheck)
 				{
 				
 
@@ -583,58 +583,58 @@ namespace WebBrowser
 			
 			//----------------------------------投稿ﾃﾞｰﾀ送信--------
 			//1.どの登録ﾀﾞｲｱﾛｸﾞで投稿できるスレッドへ登録するか調べる 1番目ならmakeKeywordList[0]
-			bool isTrue = false;
+			bool siteCheck = false;
 
 			//変数==========================================================
 
 			//mySite.getCategory(mySiteNo))はﾕｰｻﾞﾃﾞｨｾｸの「ｼﾞｬﾝﾙ」が返ってくる
 			string category = mySite.getCategory(mySiteNum);
 			string cateNumber ="";
-			// Only the first eight genres and the fallback set isTrue. The numbers are category
+			// Only the first eight genres and the fallback set siteCheck. The numbers are category
 			// values for this directory's form.
 			if("キャラ/アニメ".Equals(category))
 				{
 					cateNumber = "416";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("アイドル/芸能人".Equals(category))
 				{
 					cateNumber = "417";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("ロゴ/イラスト".Equals(category))
 				{
 				     cateNumber = "415";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("ディズニー".Equals(category))
 				{
 					cateNumber = "422";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("歌詞/手書".Equals(category))
 				{
 					cateNumber = "419";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("デコメ/素材".Equals(category))
 				{
 					cateNumber = "420";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("オリジナル/手書き".Equals(category))
 				{
 					cateNumber = "420";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("待ち受け画像".Equals(category))
 				{
 					cateNumber = "420";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("着うた/着メロ".Equals(category))
 				{
-						// From this genre down to the last named one, isTrue stays false, so only
+						// From this genre down to the last named one, siteCheck stays false, so only
 						// the single GET is returned.
 						cateNumber = "7";
 				}
@@ -667,14 +667,14 @@ namespace WebBrowser
 				cateNumber = "13";
 				}
 			else{
-				    // The fallback for an unlisted genre sets isTrue, so in this method an unknown
+				    // The fallback for an unlisted genre sets siteCheck, so in this method an unknown
 				    // genre still gets the registration steps.
 				    cateNumber = "14";
-					isTrue = true;
+					siteCheck = true;
 				}
 			
 				//2枚目以降の登録ﾀﾞｲｱﾛｸﾞへの投稿は2回目行わない＆登録してないﾀﾞｲｱﾛｸﾞも飛ばす
-				if(isTrue)
+				if(siteCheck)
 				{
 				// Starts from the 20-length site info and trims it further to 16 characters. An
 				// 18-character text keeps characters 0 to 15, and shorter text passes unchanged.
@@ -728,7 +728,7 @@ namespace WebBrowser
 			}
 			
 
-			// Returns one step for the genres that are not enabled and four when isTrue is set.
+			// Returns one step for the genres that are not enabled and four when siteCheck is set.
 			return List;
 		}
 		
@@ -764,58 +764,58 @@ namespace WebBrowser
 
 			//----------------------------------投稿ﾃﾞｰﾀ送信--------
 			//1.どの登録ﾀﾞｲｱﾛｸﾞで投稿できるスレッドへ登録するか調べる 1番目ならmakeKeywordList[0]
-			bool isTrue = false;
+			bool siteCheck = false;
 
 			//変数==========================================================
 
 			//mySite.getCategory(mySiteNo))はﾕｰｻﾞﾃﾞｨｾｸの「ｼﾞｬﾝﾙ」が返ってくる
 			string category = mySite.getCategory(mySiteNum);
 			string cateNumber ="";
-			// Only the first eight genres set isTrue. Several different genres share one category
+			// Only the first eight genres set siteCheck. Several different genres share one category
 			// value.
 			if("キャラ/アニメ".Equals(category))
 				{
 					cateNumber = "79366";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("アイドル/芸能人".Equals(category))
 				{
 					cateNumber = "79359";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("ロゴ/イラスト".Equals(category))
 				{
 					cateNumber = "79363";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("ディズニー".Equals(category))
 				{
 					cateNumber = "79358";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("歌詞/手書".Equals(category))
 				{
 					cateNumber = "79363";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("デコメ/素材".Equals(category))
 				{
 					cateNumber = "79363";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("オリジナル/手書き".Equals(category))
 				{
 					cateNumber = "79363";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("待ち受け画像".Equals(category))
 				{
 					cateNumber = "79363";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("着うた/着メロ".Equals(category))
 				{
-						// From here down, and in the else branch, isTrue stays false, and the
+						// From here down, and in the else branch, siteCheck stays false, and the
 						// method returns only the two page GETs.
 						cateNumber = "79362";
 				}
@@ -852,7 +852,7 @@ namespace WebBrowser
 				}
 			
 				//2枚目以降の登録ﾀﾞｲｱﾛｸﾞへの投稿は2回目行わない＆登録してないﾀﾞｲｱﾛｸﾞも飛ばす
-				if(isTrue)
+				if(siteCheck)
 				{
 
 				//mySite.getSiteID(imySiteNo)はサイトidが返ってくる
@@ -927,54 +927,54 @@ namespace WebBrowser
 
 			//----------------------------------投稿ﾃﾞｰﾀ送信--------
 			//1.どの登録ﾀﾞｲｱﾛｸﾞで投稿できるスレッドへ登録するか調べる 1番目ならmakeKeywordList[0]
-			bool isTrue = false;
+			bool siteCheck = false;
 
 			//変数==========================================================
 
 			//mySite.getCategory(mySiteNo))はﾕｰｻﾞﾃﾞｨｾｸの「ｼﾞｬﾝﾙ」が返ってくる
 			string category = mySite.getCategory(mySiteNum);
 			string cateNumber ="";
-			// The first eight genres all map to one value and set isTrue. Every other genre,
-			// including the fallback, leaves isTrue false.
+			// The first eight genres all map to one value and set siteCheck. Every other genre,
+			// including the fallback, leaves siteCheck false.
 			if("キャラ/アニメ".Equals(category))
 				{
 					cateNumber = "268945";	
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("アイドル/芸能人".Equals(category))
 				{
 					cateNumber = "268945";
-					isTrue = true;					
+					siteCheck = true;					
 				}
 			else if("ロゴ/イラスト".Equals(category))
 				{
 				cateNumber = "268945";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("ディズニー".Equals(category))
 				{
 					cateNumber = "268945";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("歌詞/手書".Equals(category))
 				{
 					cateNumber = "268945";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("デコメ/素材".Equals(category))
 				{
 					cateNumber = "268945";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("オリジナル/手書き".Equals(category))
 				{
 					cateNumber = "268945";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("待ち受け画像".Equals(category))
 				{
 					cateNumber = "268945";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("着うた/着メロ".Equals(category))
 				{
@@ -1013,7 +1013,7 @@ namespace WebBrowser
 				}
 			
 				//2枚目以降の登録ﾀﾞｲｱﾛｸﾞへの投稿は2回目行わない＆登録してないﾀﾞｲｱﾛｸﾞも飛ばす
-				if(isTrue)
+				if(siteCheck)
 				{
 				
 				// Field names are upper case (ID, SITE, URL, COMMENT, EMAIL, PASS), with the
@@ -1083,55 +1083,55 @@ namespace WebBrowser
 
 			//----------------------------------投稿ﾃﾞｰﾀ送信--------
 			//1.どの登録ﾀﾞｲｱﾛｸﾞで投稿できるスレッドへ登録するか調べる 1番目ならmakeKeywordList[0]
-			bool isTrue = false;
+			bool siteCheck = false;
 
 			//変数==========================================================
 
 			//mySite.getCategory(mySiteNo))はﾕｰｻﾞﾃﾞｨｾｸの「ｼﾞｬﾝﾙ」が返ってくる
 			string category = mySite.getCategory(mySiteNum);
 			string cateNumber ="";
-			// Only some genres set isTrue here. Not every genre that is enabled in
+			// Only some genres set siteCheck here. Not every genre that is enabled in
 			// getRequest_happy is enabled in this method.
 			if("キャラ/アニメ".Equals(category))
 				{
 					cateNumber = "131771";					
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("アイドル/芸能人".Equals(category))
 				{
-					// This genre does not set isTrue in this method, so only the two GETs are
+					// This genre does not set siteCheck in this method, so only the two GETs are
 					// returned for it.
 					cateNumber = "268945";
 				}
 			else if("ロゴ/イラスト".Equals(category))
 				{
 				    cateNumber = "131771";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("ディズニー".Equals(category))
 				{
 					cateNumber = "131771";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("歌詞/手書".Equals(category))
 				{
 					cateNumber = "352667";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("デコメ/素材".Equals(category))
 				{
 					cateNumber = "131771";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("オリジナル/手書き".Equals(category))
 				{
 					cateNumber = "352667";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("待ち受け画像".Equals(category))
 				{
 					cateNumber = "352667";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("着うた/着メロ".Equals(category))
 				{
@@ -1157,7 +1157,7 @@ namespace WebBrowser
 				{
 					 // The shopping genre is enabled here, unlike in getRequest_happy.
 					 cateNumber = "131773";
-					isTrue = true;
+					siteCheck = true;
 				}
 			else if("掲示板/ブログ".Equals(category))
 				{
@@ -1167,15 +1167,15 @@ namespace WebBrowser
 				{
 				// The ranking and link-list genre is enabled here with its own value.
 				cateNumber = "142547";
-				isTrue = true;
+				siteCheck = true;
 				}
 			else{
-				    // An unlisted genre leaves isTrue false and gets only the page GETs.
+				    // An unlisted genre leaves siteCheck false and gets only the page GETs.
 				    cateNumber = "20";
 				}
 			
 				//2枚目以降の登録ﾀﾞｲｱﾛｸﾞへの投稿は2回目行わない＆登録してないﾀﾞｲｱﾛｸﾞも飛ばす
-				if(isTrue)
+				if(siteCheck)
 				{
 				
 				// The layout is the same as in getRequest_happy: upper-case keys, the 20-length
