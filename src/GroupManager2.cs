@@ -35,10 +35,9 @@ namespace WebBrowser
 
                 Encrypt.DecryptFile(config.configPath + "gr2.ini.enc", "nanaco775");
                 StreamReader sr_ = new StreamReader(config.configPath + "gr2.ini", System.Text.Encoding.GetEncoding(932));
-                string str_ = sr_.ReadToEnd();
+                string historyAll = sr_.ReadToEnd();
                 sr_.Close();
 
-                string historyAll = str_;
                 historyAll = historyAll.Replace("\n", "");
 
                 foreach (string strLine in historyAll.Split('\r'))

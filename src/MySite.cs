@@ -231,10 +231,8 @@ namespace WebBrowser
 				Encrypt.DecryptFile(".\\nanacolink_site.ini.enc","nanaco775");
 
 				StreamReader sr_= new StreamReader(".\\nanacolink_site.ini",System.Text.Encoding.GetEncoding(932));
-				string str_ = sr_.ReadToEnd();
+				string historyAll = sr_.ReadToEnd();
 				sr_.Close();
-				
-				string historyAll = str_;
 
 				// 改行を取る（一度、改行がないファイルを作ってしまった対策）
 				historyAll = historyAll.Replace("\n","");
